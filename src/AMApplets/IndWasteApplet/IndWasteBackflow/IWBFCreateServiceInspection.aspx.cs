@@ -1,0 +1,86 @@
+namespace Welririx.AssetManagement.IndWaste{
+    using System;
+    using Welririx.Configurator.Specification;
+    using Welririx.Core;
+    using Welririx.Core.Collections;
+    using Welririx.Core.Rules;
+    using Welririx.Core.Shared;
+    using Welririx.Core.Business;
+    using Welririx.Core.Security;
+    using Welririx.Data;
+    using Welririx.UI.Web;
+    using Welririx.UI.Web.Controls;
+    using Welririx.UI.Web.Events;
+    using Welririx.Common.Utility;
+    using Welririx.Common;
+    using Welririx.AssetManagement;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+
+
+    #pragma warning disable 1591 // disable warning that structure elements have no documentation
+    /// <summary>
+    /// Summary description for IWBFCreateServiceInspection.
+    /// </summary>
+    public class IWBFCreateServiceInspection : Welririx.UI.Web.Controls.Page {
+        protected Welririx.UI.Web.Controls.EditBox inspType;
+        protected Welririx.UI.Web.Controls.EditBox description;
+        protected Welririx.UI.Web.Controls.NavigationBar NavigationBar1;
+        protected Welririx.UI.Web.Controls.Button saveButton;
+        protected Welririx.UI.Web.Controls.Button button2;
+        protected Welririx.UI.Web.Controls.Button closeButton;
+        protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+        protected Welririx.UI.Web.Controls.Button previous1Button;
+        protected Welririx.UI.Web.Controls.EditBox assetLengthEditBox;
+		protected Welririx.UI.Web.Controls.EditBox assetWidthEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+		protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox scheduleGroupBox;
+		protected Welririx.UI.Web.Controls.Button infoButton;
+		protected Welririx.UI.Web.Controls.GridColumn gridSampleKey;
+		protected Welririx.UI.Web.Controls.GridColumn gridUnitNumber;
+		protected Welririx.UI.Web.Controls.GridColumn gridDesc;
+		protected Welririx.UI.Web.Controls.GridColumn gridLength;
+		protected Welririx.UI.Web.Controls.GridColumn gridWidth;
+		protected Welririx.UI.Web.Controls.GridColumn gridArea;
+        protected Welririx.UI.Web.Controls.GroupBox CommentGroupBox;
+        protected Welririx.UI.Web.Controls.HTMLComments HTMLComments1;
+        protected Welririx.UI.Web.Controls.AssetControl ACAsset;
+        protected Welririx.UI.Web.Controls.DropDownBox ddbLengthUOM;
+        protected Welririx.UI.Web.Controls.DropDownBox ddbWidthUOM;
+		protected Welririx.UI.Web.Controls.AttachmentsCtl AttachmentsCtl1;
+        protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.GroupBox InspTypeGroupBox;
+        protected Welririx.UI.Web.Controls.EditBox ebServiceRequest;
+
+        private void Page_Load(object sender, System.EventArgs e){
+            HeaderTitle = "Create Service Inspection";
+        }
+
+        #region Web Form Designer generated code
+        override protected void OnInit(System.EventArgs e)
+        {
+            //
+            // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+            //
+            InitializeComponent();
+            base.OnInit(e);
+        }
+
+        /// <summary>
+        ///		Required method for Designer support - do not modify
+        ///		the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.Load += new System.EventHandler(this.Page_Load);
+        }
+        #endregion
+        #pragma warning restore 1591 // restore warning that structure elements have no documentation
+    }
+}

@@ -1,0 +1,30 @@
+namespace Welririx.AssetManagement.IndWaste{
+    using Welririx.AssetManagement;
+    using Welririx.Core;	
+    using Welririx.Core.Collections;	
+    using Welririx.Core.Rules;
+    using Welririx.Core.Shared;	
+    using Welririx.Core.Business;
+    using Welririx.Core.Security;
+    using Welririx.Configurator.Specification;
+    using Welririx.UI.Web;
+    using Welririx.UI.Web.Controls;	
+    using Welririx.UI.Web.Events;
+    using Welririx.Common.Utility;
+    using Welririx.Common;
+
+    #pragma warning disable 1591 // disable warning that structure elements have no documentation
+    /// <summary>
+    /// IWBFServiceInspCompInfoApplet class.
+    /// </summary>
+    public class IWBFServiceInspCompInfoApplet : Welririx.AssetManagement.AssetServiceInspCompInfoApplet{
+        protected override string m_MON_SERVTYPES
+        {get{return "Welririx.AssetManagement.IndWaste.IWBFServiceInspectionType";}}
+        override protected Result SetDefaultValues() {
+            Result r = base.SetDefaultValues();
+            CompList.Add("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionType", "InspType");
+            return r;
+        }
+    }
+    #pragma warning restore 1591     // restore warning that structure elements have no documentation
+}

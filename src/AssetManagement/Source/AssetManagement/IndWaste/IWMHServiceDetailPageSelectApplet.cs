@@ -1,0 +1,27 @@
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Web.UI;
+
+using Welririx.Core;
+using Welririx.Core.Web;
+using Welririx.Core.Security;
+using Welririx.Core.Base;
+using Welririx.Core.Business;
+using Welririx.Core.Validation;
+using Welririx.Core.Search;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Base.Navigator;
+using Welririx.UI.Base.Navigator.Controls;
+using Welririx.AssetManagement;
+using Welririx.Address;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	public class IWMHServiceDetailPageSelectApplet : Welririx.AssetManagement.AssetServiceDetailPageSelectApplet
+	{
+        protected override string m_MONIKER { get { return "Welririx.AssetManagement.IndWaste.IWMHServiceInspectionDetail"; } }
+        protected override string m_BIND { get { return "IWMHServiceInspectionDetail"; } }
+    }
+}

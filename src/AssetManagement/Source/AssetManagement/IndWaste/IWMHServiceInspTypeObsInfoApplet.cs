@@ -1,0 +1,40 @@
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Web.UI;
+
+using Welririx.Core;
+using Welririx.Core.Web;
+using Welririx.Core.Security;
+using Welririx.Core.Base;
+using Welririx.Core.Business;
+using Welririx.Core.Validation;
+using Welririx.Core.Search;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
+using Welririx.UI.Base.Navigator;
+using Welririx.UI.Base.Navigator.Controls;
+using Welririx.AssetManagement;
+using Welririx.Address;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	public class IWMHServiceInspTypeObsInfoApplet : Welririx.AssetManagement.AssetServiceInspTypeObsInfoApplet
+	{
+        protected override string m_MON_SERVINSPTYPEOBS { get { return "Welririx.AssetManagement.IndWaste.IWMHServiceInspectionTypeObservation"; } }
+        protected override string m_APP_SERVDETAILPOP { get { return "Welririx.AssetManagement.IndWaste.IWMHServiceObsDetailPopApplet"; } }
+
+        #region SetDefaultValues
+
+        protected override Result SetDefaultValues()
+        {
+            Result theResult;
+            theResult = base.SetDefaultValues();
+            base.CompList.Add("Welririx.AssetManagement.IndWaste.IWMHServiceInspectionTypeObservationCollection", this.m_CL_SERVINSPTYPEOBS);
+            base.CompList.Add("Welririx.AssetManagement.IndWaste.IWMHServiceInspectionTypeObservation", this.m_CL_OBSERVATION);
+            return theResult;
+        }
+
+        #endregion SetDefaultValues
+    }
+}

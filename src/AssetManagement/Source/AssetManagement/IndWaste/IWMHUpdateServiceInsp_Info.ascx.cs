@@ -1,0 +1,69 @@
+using System;
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+using	Welririx.Core;
+using	Welririx.Core.Business;
+using	Welririx.Core.Base;
+using	Welririx.Core.Security;
+using	Welririx.Core.Data;
+using	Welririx.Core.Validation;
+
+using	Welririx.UI.Web;
+using	Welririx.UI.Base.Viewer;
+using	Welririx.UI.Base.UserInterface;
+using	Welririx.UI.Validation;
+using	Welririx.UI.Web.Controls;
+
+using	Welririx.AssetManagement;
+
+using Welririx.AssetManagement.IndWaste; 
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	public class IWMHUpdateServiceInsp_Info : System.Web.UI.UserControl
+	{
+		protected Welririx.UI.Web.Controls.Grid GridIndexes;
+		protected Welririx.UI.Web.Controls.GridColumn gcSafetyMessageKey;
+		protected Welririx.UI.Web.Controls.GridColumn gcSortOrder;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+		protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+		protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox scheduleGroupBox;
+		protected Welririx.UI.Web.Controls.TabPage tpInfo;
+			
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			
+		}
+		
+		#region Web Form Designer generated code
+		
+		protected override void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			InitializeComponent();
+			base.OnInit(e);
+			
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.Load += new System.EventHandler(this.Page_Load);
+        }
+		#endregion
+
+	}
+}

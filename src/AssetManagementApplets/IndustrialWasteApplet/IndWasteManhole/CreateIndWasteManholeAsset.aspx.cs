@@ -1,0 +1,71 @@
+using System;
+
+using System.ComponentModel;
+using System.Web;
+
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;   
+
+using Welririx.UI.Web;
+using Welririx.UI.Web.Applets;
+using Welririx.UI.Web.Events;
+using Welririx.UI.Web.Controls;
+
+using Welririx.Core;
+using Welririx.Core.Business;
+
+using Welririx.Property;
+
+namespace Welririx.AssetManagement.IndWaste{
+public class CreateIndWasteManholeAsset : Welririx.UI.Web.Controls.Page {
+    protected Welririx.UI.Web.Controls.NavigationBar NavigationBar1;
+    protected Welririx.UI.Web.Controls.EditBox EBZCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBYCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBXCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBParcel;
+    protected Welririx.UI.Web.Controls.EditBox EBMapNumber;
+    protected Welririx.UI.Web.Controls.EditBox EBLocation;
+    protected Welririx.UI.Web.Controls.EditBox EBDistrict;
+    protected Welririx.UI.Web.Controls.EditBox EBSubArea;
+    protected Welririx.UI.Web.Controls.EditBox EBArea;
+    protected Welririx.UI.Web.Controls.GroupBox GroupBox2;
+    protected Welririx.UI.Web.Controls.EditBox EBAssetDescription;
+    protected Welririx.UI.Web.Controls.EditBox EBUnitID;
+    protected Welririx.Property.AddressControl uccAddress;
+    protected Welririx.UI.Web.Controls.UCCBindOverride uccBindOverride1;
+    protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+
+    //<summary>
+    // Page Load
+    //</summary>
+    private void Page_Load(object sender, System.EventArgs e){
+    }
+
+    #region Web Form Designer generated code
+
+    //<summary>
+    // OnInit (Event)
+    // Raises the Init event, performs initialization
+    //</summary>>
+    protected override void OnInit(System.EventArgs e){
+        //
+        // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+        //
+        InitializeComponent();
+        base.OnInit(e);
+    }
+
+    //<summary>
+    // InitializeComponent
+    // Required method for Designer support - do not modify
+    // the contents of this method with the code editor
+    //</summary>
+    private void InitializeComponent(){
+        this.Load += new System.EventHandler(Page_Load);
+    }
+    #endregion
+
+}
+
+}

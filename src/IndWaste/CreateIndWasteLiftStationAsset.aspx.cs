@@ -1,0 +1,67 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+  using System;
+  using System.Web;
+  using System.Web.UI.WebControls;
+  using System.Web.UI.HtmlControls;
+
+  using Welririx.Common;
+  using Welririx.Common.Authorization;
+  using Welririx.Common.Generic;
+  using Welririx.Core;
+  using Welririx.Core.Business;
+  using Welririx.Core.Data;
+  using Welririx.Core.Logging;
+  using Welririx.Property;
+  using Welririx.UI.Web;
+  using Welririx.UI.Web.Controls;
+
+  using Welririx.AssetManagement;
+  using Welririx.AssetManagement.Portal;
+  using Welririx.Search;
+  
+  public class CreateIndWasteLiftStationAsset : 
+    Welririx.UI.Web.Controls.Page
+	{
+    protected Welririx.UI.Web.Controls.NavigationBar NBCreateAsset;
+    protected Welririx.UI.Web.Controls.NavigationBar NavigationBar1;
+    protected Welririx.UI.Web.Controls.EditBox EBZCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBYCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBXCoordinate;
+    protected Welririx.UI.Web.Controls.EditBox EBParcel;
+    protected Welririx.UI.Web.Controls.EditBox EBMapNumber;
+    protected Welririx.UI.Web.Controls.EditBox EBLocation;
+    protected Welririx.UI.Web.Controls.EditBox EBDistrict;
+    protected Welririx.UI.Web.Controls.EditBox EBSubArea;
+    protected Welririx.UI.Web.Controls.EditBox EBArea;
+    protected Welririx.UI.Web.Controls.GroupBox GroupBox2;
+    protected Welririx.UI.Web.Controls.EditBox EBAssetDescription;
+    protected Welririx.UI.Web.Controls.EditBox EBUnitID;
+    protected Welririx.Property.AddressControl uccAddress;
+    protected Welririx.UI.Web.Controls.UCCBindOverride uccBindOverride1;
+    protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+
+    private void Page_Load(object sender, System.EventArgs e)
+    {
+    }
+
+    protected override void OnInit(EventArgs e)
+    {
+      //
+      // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+      //
+      InitializeComponent();
+      base.OnInit(e);
+    }
+		
+    /// <summary>
+    ///		Required method for Designer support - do not modify
+    ///		the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {    
+      this.Load += new System.EventHandler(this.Page_Load);
+
+    }
+	}
+}

@@ -1,0 +1,48 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using System.Web;
+	using System.Web.UI.WebControls;
+	using System.Web.UI.HtmlControls;
+
+  using Welririx.UI.Web.Controls;
+ 
+  public class IWBFUpdateServiceInsp_Schedules : 
+    System.Web.UI.UserControl
+  {
+		protected GridColumn gcSafetyMessageKey;
+		protected GridColumn gcSortOrder;
+		protected Grid gEmpSchedule;
+		protected Grid gIWBFSchedule;
+		protected Grid gPeqSchedule;
+		protected Grid gEqSchedule;
+		protected Grid gVehSchedule;
+		protected Grid gFeqSchedule;
+		protected TabPage tpInfo;
+
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+
+		#region Web Form Designer generated code
+		protected override void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+
+		}
+		#endregion
+	}
+}

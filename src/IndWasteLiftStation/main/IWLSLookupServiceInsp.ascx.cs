@@ -1,0 +1,55 @@
+using System;
+using Welririx.Core;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	///		Summary description for IWLSLookupServiceInsp.
+	/// </summary>
+	public class IWLSLookupServiceInsp : System.Web.UI.UserControl
+    {
+        #region Protected Variable
+
+        protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+        protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+        protected Welririx.UI.Web.Controls.AssetControl acAsset;
+        protected Welririx.UI.Web.Controls.SearchRange srSchedDate;
+        protected Welririx.UI.Web.Controls.SearchRange srCompDate;
+        protected Welririx.UI.Web.Controls.Grid gLookupInsp;
+        protected Welririx.UI.Web.Controls.NavigationBar NavigationBar1;
+        protected Welririx.UI.Web.Controls.EditBox ebInspNum;
+
+        protected Welririx.UI.Web.Controls.SearchGridLayout SearchGridLayout1;
+        #endregion
+
+        #region Lifetime Events
+        private void Page_Load(object sender, System.EventArgs e)
+        {                     
+        }
+
+        #region Web Form Designer generated code
+        override protected void OnInit(EventArgs e)
+        {
+            //
+            // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+            //
+            InitializeComponent();
+            base.OnInit(e);
+        }
+		
+        /// <summary>
+        ///		Required method for Designer support - do not modify
+        ///		the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {    
+            this.Load += new System.EventHandler(this.Page_Load);
+
+        }
+        #endregion
+     
+        #endregion       
+    }
+}
