@@ -8,5 +8,23 @@
   <li><a id="CreateIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteBackflowApplet">Create a backflow preventer</a></li>
   <li><a id="LookupIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteBackflow">Look up backflow preventers</a></li>
 </ul>
+<!-- IWMH -->
+<!-- /IWMH -->
+
+<!-- IWLS -->
+<!-- /IWLS -->
+
+<!-- IWMN -->
+<!-- /IWMN -->
+
+<!-- IWMS -->
+<!-- /IWMS -->
+
+<!-- IWND -->
+<!-- /IWND -->
+
+<!-- IWSL -->
+<!-- /IWSL -->
+
 </body>
 </html>

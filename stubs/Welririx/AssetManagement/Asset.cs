@@ -55,13 +55,21 @@ namespace Welririx.AssetManagement
         public string Attachments { get; set; }
 
         /// <summary>Loads the asset of this type whose unit ID is ID.</summary>
-        public Result LoadByID()
+        public virtual Result LoadByID()
         {
             string id = ID;
             return LoadWhere(r => Store.Same(Store.Get(r, "ID"), id));
         }
 
         public Result AddAsset() { return Add(); }
+
+        /// <summary>Asset keys are unique across asset types, as in one assets table.</summary>
+        protected override int NewKey()
+        {
+            int key = Store.NextKey("AssetKey", "Key");
+            Store.Table("AssetKey").Add(new System.Collections.Generic.Dictionary<string, object> { { "Key", key } });
+            return key;
+        }
 
         /// <summary>True when another asset of this type has this asset's unit ID.</summary>
         public bool IsDuplicateID()

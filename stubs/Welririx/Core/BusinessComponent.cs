@@ -68,11 +68,13 @@ namespace Welririx.Core.Business
         {
             lock (Store.Table(Table))
             {
-                KeyValue = Store.NextKey(Table, KeyName);
+                KeyValue = NewKey();
                 Store.Table(Table).Add(Row());
             }
             return Result.Success;
         }
+
+        protected virtual int NewKey() { return Store.NextKey(Table, KeyName); }
 
         public virtual Result Update()
         {
