@@ -7,6 +7,8 @@
 <ul>
   <li><a id="CreateIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteBackflowApplet">Create a backflow preventer</a></li>
   <li><a id="LookupIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteBackflow">Look up backflow preventers</a></li>
+  <li><a id="CreateInspIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWBFCreateServiceInspApplet">Create a backflow preventer service inspection</a></li>
+  <li><a id="LookupInspIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWBFLookupServiceInspApplet">Look up backflow preventer service inspections</a></li>
 </ul>
 <!-- IWMH -->
 <!-- /IWMH -->

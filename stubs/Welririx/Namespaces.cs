@@ -12,3 +12,4 @@ namespace Welririx.Configurator.Specification { class NamespaceMarker { } }
 namespace Welririx.Data { class NamespaceMarker { } }
 namespace Welririx.Common { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Events { class NamespaceMarker { } }
+namespace Welririx.Core.Reports.InteractionManagement.DataDictionary { class NamespaceMarker { } }

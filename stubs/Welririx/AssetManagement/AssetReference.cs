@@ -23,7 +23,7 @@ namespace Welririx.AssetManagement
     }
 
     /// <summary>An asset of a given type, by key; setting its ID finds its key.</summary>
-    public class AssetReference
+    public partial class AssetReference
     {
         string id;
 
@@ -50,6 +50,22 @@ namespace Welririx.AssetManagement
                     : Store.Table(AssetType.Table).FirstOrDefault(r => Store.Same(Store.Get(r, "ID"), value));
                 AssetKey = row == null ? 0 : Converter.CastToInt(Store.Get(row, "AssetKey"));
             }
+        }
+    }
+
+    public partial class AssetReference
+    {
+        /// <summary>The asset with this key, whatever its type (asset keys are unique); null when none.</summary>
+        public static AssetReference ByKey(int key)
+        {
+            if (key == 0) return null;
+            foreach (Dictionary<string, object> type in Store.Table("AssetType"))
+            {
+                var reference = new AssetReference { AssetKey = key };
+                reference.AssetType.AssetType = Converter.CastToInt(Store.Get(type, "Key"));
+                if (reference.ID != null) return reference;
+            }
+            return null;
         }
     }
 

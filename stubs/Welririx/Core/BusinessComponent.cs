@@ -46,8 +46,20 @@ namespace Welririx.Core.Business
             return Columns(GetType()).ToDictionary(p => p.Name, p => p.GetValue(this, null));
         }
 
+        /// <summary>The stored components of a moniker's class whose column holds the value (every one when column is null).</summary>
+        public static List<BusinessComponent> FindAll(string moniker, string column, object value)
+        {
+            BusinessComponent probe = (BusinessComponent)Welririx.UI.Web.Monikers.Create(moniker);
+            return Store.Table(probe.Table).Where(r => column == null || Store.Same(Store.Get(r, column), value)).Select(r =>
+            {
+                BusinessComponent c = (BusinessComponent)Welririx.UI.Web.Monikers.Create(moniker);
+                c.Fill(r);
+                return c;
+            }).ToList();
+        }
+
         /// <summary>Loads the first row that matches, or answers no data found.</summary>
-        protected Result LoadWhere(Func<Dictionary<string, object>, bool> match)
+        public Result LoadWhere(Func<Dictionary<string, object>, bool> match)
         {
             Dictionary<string, object> row = Store.Table(Table).FirstOrDefault(match);
             if (row == null) return Result.NoDataFound;
@@ -105,6 +117,7 @@ namespace Welririx.Core.Business
         public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
         public void Clear() { Items.Clear(); }
         public void Add(T item) { Items.Add(item); }
+        public void AddComponent(BusinessComponent item) { Items.Add((T)item); }
 
         /// <summary>Loads every row that matches; none found is no data found.</summary>
         protected Result LoadAll(Func<Dictionary<string, object>, bool> match)

@@ -171,6 +171,8 @@ namespace Welririx.UI.Web
         public virtual Result InitView(object key) { return InitView(); }
         protected virtual Result InitialLoad() { return Result.Success; }
 
+        public Welririx.Core.Security.User CurrentUser { get { return Context.CurrentUser; } }
+
         public object NewComponent(string moniker) { return Monikers.Create(moniker); }
         public object NewComponent(string moniker, object user) { return Monikers.Create(moniker); }
 
@@ -253,6 +255,9 @@ namespace Welririx.UI.Web
         }
 
         public Result OpenWindow(string url) { return OpenWindow(url, Width, Height); }
+
+        /// <summary>Shows the applet's view again, in the window it opened.</summary>
+        public Result ReturnToView() { return OpenWindow(ViewUrl, Width, Height); }
 
         public void ReturnToHomePage() { AppletHost.NextUrl = "~/Default.aspx"; }
 

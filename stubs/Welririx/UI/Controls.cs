@@ -71,7 +71,16 @@ namespace Welririx.UI.Web.Controls
 
     /// <summary>An associated asset, entered by its ID.</summary>
     public class AssetControl : EditBox { }
-    public class HTMLComments : EditBox { public HTMLComments() { TextMode = TextBoxMode.MultiLine; Rows = 5; } }
+    /// <summary>Multi-line text, rendered as a plain textarea.</summary>
+    public class HTMLComments : EditBox
+    {
+        public HTMLComments() { TextMode = TextBoxMode.MultiLine; Rows = 5; }
+        protected override void Render(HtmlTextWriter writer)
+        {
+            writer.Write("<textarea name=\"" + UniqueID + "\" id=\"" + ClientID + "\" rows=\"" + Rows + "\" cols=\"" + Columns + "\"" + (ReadOnly ? " readonly=\"readonly\"" : "") + ">"
+                + HttpUtility.HtmlEncode(Text) + "</textarea>");
+        }
+    }
     public class AttachmentsCtl : HTMLComments { }
     public class Label : System.Web.UI.WebControls.Label { }
     public class GroupBox : Panel { }

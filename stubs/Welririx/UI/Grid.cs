@@ -47,13 +47,14 @@ namespace Welririx.UI.Web.Controls
         }
     }
 
-    /// <summary>A column of a grid: Header over the cells stored under its id.</summary>
+    /// <summary>A column of a grid: Header over the cells stored under Cell, or under its id.</summary>
     public class GridColumn : Control
     {
         public string Header { get; set; }
+        public string Cell { get; set; }
     }
 
-    public class Grid : Control, IPostBackEventHandler
+    public class Grid : Control, IPostBackEventHandler, INamingContainer
     {
         /// <summary>The applet rule a click on a row runs, with the row's key.</summary>
         public string Rule { get; set; }
@@ -78,7 +79,7 @@ namespace Welririx.UI.Web.Controls
                 for (int i = 0; i < columns.Count; i++)
                 {
                     object v;
-                    string text = HttpUtility.HtmlEncode(Converter.Show(row.Cells.TryGetValue(columns[i].ID, out v) ? v : null));
+                    string text = HttpUtility.HtmlEncode(Converter.Show(row.Cells.TryGetValue(columns[i].Cell ?? columns[i].ID, out v) ? v : null));
                     if (i == 0 && Rule != null)
                         text = "<a href=\"" + Page.ClientScript.GetPostBackClientHyperlink(this, Converter.Show(row.Key), true) + "\">" + (text == "" ? "open" : text) + "</a>";
                     writer.Write("<td>" + text + "</td>");

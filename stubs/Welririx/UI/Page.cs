@@ -31,6 +31,9 @@ namespace Welririx.UI.Web.Controls
 
         public void AddCommand(object command) { commands.Add(command); }
 
+        /// <summary>The heading of the page, shown in its PageTitle literal; the applet's title when not set.</summary>
+        public string HeaderTitle { get; set; }
+
         public Control FindControlDeep(string id) { return Find(this, id); }
 
         static Control Find(Control root, string id)
@@ -62,6 +65,12 @@ namespace Welririx.UI.Web.Controls
             Control host = FindControl("AppletView");
             if (host != null && Applet.ViewUrl != null && Applet.ViewUrl.EndsWith(".ascx"))
                 host.Controls.Add(LoadContent(Applet.ViewUrl));
+            SyncTabs();
+        }
+
+        /// <summary>Loads into the tab panes the contents the applet filled them with.</summary>
+        void SyncTabs()
+        {
             foreach (TabPane pane in All(this).OfType<TabPane>().ToList()) pane.LoadTabs(Applet);
         }
 
@@ -79,6 +88,7 @@ namespace Welririx.UI.Web.Controls
             {
                 Welririx.Core.Context.CurrentContext = new Welririx.Core.Context { InstanceId = Applet.InstanceId };
                 Applet.Load();
+                SyncTabs();
                 Applet.RequiredControls.Clear();
                 foreach (Control c in All(this).Where(x => x is IValueControl && x.ID != null))
                 {
@@ -102,7 +112,7 @@ namespace Welririx.UI.Web.Controls
         {
             Applet.VContext.SourceID = source;
             if (Applet.ValidationMessages.Count == 0 || rule.StartsWith("Rule_")) Applet.CallRule(rule, args);
-            foreach (TabPane pane in All(this).OfType<TabPane>().ToList()) pane.LoadTabs(Applet);
+            SyncTabs();
         }
 
         protected override void OnPreRender(EventArgs e)
@@ -118,6 +128,8 @@ namespace Welririx.UI.Web.Controls
                 return;
             }
             if (Applet.Title != null) Title = Applet.Title;
+            System.Web.UI.WebControls.Literal heading = FindControlDeep("PageTitle") as System.Web.UI.WebControls.Literal;
+            if (heading != null) heading.Text = HttpUtility.HtmlEncode(HeaderTitle ?? Applet.Title);
             foreach (Control c in All(this).Where(x => x is IValueControl && x.ID != null))
             {
                 IValueControl v = (IValueControl)c;

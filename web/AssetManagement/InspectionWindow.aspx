@@ -1,0 +1,25 @@
+<%@ Page Language="C#" Inherits="Welririx.UI.Web.Controls.Page" %>
+<html>
+<head runat="server"><title>Inspection</title><link rel="stylesheet" href="../Site.css" /></head>
+<body>
+<form id="Form1" runat="server">
+<a href="../Default.aspx">Home</a>
+<h2><asp:Literal id="PageTitle" runat="server" /></h2>
+<wx:Grid id="gdInfo" runat="server">
+  <wx:GridColumn Cell="gcField" runat="server" Header="Field" />
+  <wx:GridColumn Cell="gcValue" runat="server" Header="Value" />
+</wx:Grid>
+<wx:Grid id="gdList" runat="server" Rule="OpenRow">
+  <wx:GridColumn Cell="gcCode" runat="server" Header="Code" />
+  <wx:GridColumn Cell="gcDescription" runat="server" Header="Description" />
+  <wx:GridColumn Cell="gcValue" runat="server" Header="Value" />
+</wx:Grid>
+<wx:Grid id="gdActions" runat="server" Rule="RunAction">
+  <wx:GridColumn Cell="gcAction" runat="server" Header="Actions" />
+</wx:Grid>
+<wx:NavigationBar id="NavigationBar1" runat="server">
+  <wx:Button id="btnClose" runat="server" Text="Close" Rule="Close" />
+</wx:NavigationBar>
+</form>
+</body>
+</html>
