@@ -12,6 +12,8 @@
      <wx:Button id="btnSevSearch" runat="server" Text="Search" Rule="SearchSeverity" /></p>
   <p><label>Component Type</label><wx:EditBox id="ebComponentType" runat="server" Property="ServiceInspObservation.ComponentType" ReadOnly="true" />
      <wx:Button id="btnCompSearch" runat="server" Text="Search" Rule="SearchComponentType" /></p>
+  <wx:GroupBox id="GBPosition" runat="server"><p><label>Position</label><wx:EditBox id="ebPosition" runat="server" Property="ServiceInspObservation.Position" ReadOnly="true" />
+     <wx:Button id="btnPosSearch" runat="server" Text="Search" Rule="SearchPosition" /></p></wx:GroupBox>
   <p><label>Comments</label><wx:EditBox id="ebObsComments" runat="server" Property="ServiceInspObservation.Comments" Columns="50" /></p>
 </wx:GroupBox>
 <wx:NavigationBar id="NavigationBar1" runat="server">

@@ -261,6 +261,7 @@ namespace Welririx.AssetManagement
             insp.InspectionNumber = Converter.CastToInt(inspectionNumber);
             Result r = insp.LoadByKey();
             SetViewTabTitle("Add Observation");
+            if (m_APP_INSPOBSPOSSEARCH == null) HiddenControls.Add("GBPosition");
             return r + OpenWindow(PagePath + "/AssetManagement/CreateServiceInspObs.aspx", Width, Height);
         }
 

@@ -100,6 +100,8 @@ namespace Welririx.UI.Web
         public List<string> MessageBoxes { get; private set; }
         /// <summary>Choices of drop-down boxes by control id.</summary>
         public Dictionary<string, List<ListItem>> ControlItems { get; private set; }
+        /// <summary>Ids of the controls of the page that the applet does not use, hidden when it shows.</summary>
+        public HashSet<string> HiddenControls { get; private set; }
         /// <summary>Ids and bindings of the controls that must not be empty, as the page declares them.</summary>
         public Dictionary<string, string> RequiredControls { get; private set; }
 
@@ -111,6 +113,7 @@ namespace Welririx.UI.Web
             MessageBoxes = new List<string>();
             ControlItems = new Dictionary<string, List<ListItem>>();
             RequiredControls = new Dictionary<string, string>();
+            HiddenControls = new HashSet<string>();
         }
 
         /// <summary>The page the applet is shown in; outside a request, a page of its own.</summary>

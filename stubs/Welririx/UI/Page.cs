@@ -128,6 +128,7 @@ namespace Welririx.UI.Web.Controls
                 return;
             }
             if (Applet.Title != null) Title = Applet.Title;
+            foreach (string id in Applet.HiddenControls) { Control c = FindControlDeep(id); if (c != null) c.Visible = false; }
             System.Web.UI.WebControls.Literal heading = FindControlDeep("PageTitle") as System.Web.UI.WebControls.Literal;
             if (heading != null) heading.Text = HttpUtility.HtmlEncode(HeaderTitle ?? Applet.Title);
             foreach (Control c in All(this).Where(x => x is IValueControl && x.ID != null))
