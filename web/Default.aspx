@@ -9,6 +9,11 @@
   <li><a id="LookupIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteBackflow">Look up backflow preventers</a></li>
 </ul>
 <!-- IWMH -->
+<h2>Manhole</h2>
+<ul>
+  <li><a id="CreateIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteManholeApplet">Create a manhole</a></li>
+  <li><a id="LookupIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteManhole">Look up manholes</a></li>
+</ul>
 <!-- /IWMH -->
 
 <!-- IWLS -->

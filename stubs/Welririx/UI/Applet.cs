@@ -50,6 +50,8 @@ namespace Welririx.UI.Web
     public class ViewContext
     {
         public string SourceID { get; set; }
+        /// <summary>Instance id of the applet that is running.</summary>
+        public int InstanceId { get { return Context.CurrentContext.InstanceId; } }
     }
 
     /// <summary>The applets alive in the site and where the browser goes next.</summary>
@@ -269,6 +271,8 @@ namespace Welririx.UI.Web
         {
             SetControlValue(tabPane, tabPage);
             SetControlValue("tab:" + tabPage, url);
+            Controls.TabPage page = FindControl(tabPage) as Controls.TabPage;
+            if (page != null && url != page.Loaded) { page.AppletId = InstanceId; page.LoadContent(url); }
             return Result.Success;
         }
     }

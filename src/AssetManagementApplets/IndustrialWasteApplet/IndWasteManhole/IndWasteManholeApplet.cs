@@ -11,7 +11,6 @@ using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.ServiceInspection;
 
-using AIRS.Search;
 using Welririx.Property;
 
 
@@ -104,7 +103,7 @@ public class IndWasteManholeApplet : AssetManagementApplet {
 		try {
 			if( ValidatePageControls() ){
 				result = ValidateChildApplets();
-				if(result.IsSuccess && result.Severity == ResultSeverity.Information) {
+				if(result.IsSuccess && result.Severity == ResultSeverity.Success) {
                     IIndWasteManhole manhole = (IIndWasteManhole)CompList.GetByID(m_ASSET);
 					if(manhole != null) {
                         if (DoesUnitIDExist(manhole.ID))

@@ -50,7 +50,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 			try{
 				InitInfoViewer( objKey, m_ASSET);
-                int rowKey = (int)objKey;
+                int rowKey = Convert.ToInt32(objKey);
                 IIndWasteManhole manhole = (IIndWasteManhole)CompList.GetByID(m_ASSET);
                 manhole.AssetKey = rowKey;
 
@@ -236,6 +236,7 @@ namespace Welririx.AssetManagement.IndWaste
                 // method instead.
                 if (grid != null)
                 {
+                    grid.ClearData();
                     foreach( IIndWasteMain wMain in IWMainInOut ) {
                         TableRow        = "";
                         TableRow        = grid.AddRow( wMain.AssetKey );
