@@ -11,6 +11,11 @@
   <li><a id="LookupInspIWBF" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWBFLookupServiceInspApplet">Look up backflow preventer service inspections</a></li>
 </ul>
 <!-- IWMH -->
+<h2>Manhole</h2>
+<ul>
+  <li><a id="CreateIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteManholeApplet">Create a manhole</a></li>
+  <li><a id="LookupIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteManhole">Look up manholes</a></li>
+</ul>
 <!-- /IWMH -->
 
 <!-- IWLS -->

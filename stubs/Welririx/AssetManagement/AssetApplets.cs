@@ -138,7 +138,7 @@ namespace Welririx.AssetManagement
         public Result OpenAsset(object key)
         {
             Dictionary<string, object> type = Store.Table("AssetType").First(r => Store.Same(Store.Get(r, "Moniker"), AssetMoniker));
-            return CallChildApplet((string)Store.Get(type, "InfoViewer"), null, key);
+            return CallChildApplet((string)Store.Get(type, "InfoViewer"), null, Converter.CastToInt(key));
         }
     }
 

@@ -1,7 +1,8 @@
 // Stand-in for the Welririx platform (written from the Industrial Waste module's callers): the result of a call.
 namespace Welririx.Core
 {
-    public enum ResultSeverity { Success, Information, Warning, Error }
+    /// <summary>How bad a result is; a successful result is of the Success (also called Information) level.</summary>
+    public enum ResultSeverity { Success, Information = Success, Warning, Error }
 
     /// <summary>Outcome of a platform or business call; results add up with +, the worse one winning.</summary>
     public class Result

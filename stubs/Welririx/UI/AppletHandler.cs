@@ -12,7 +12,7 @@ namespace Welririx.UI.Web
             string key = context.Request.QueryString["key"];
             AppletHost.NextUrl = null;
             Applet a = key == null ? Applet.Open(context.Request.QueryString["moniker"], null)
-                                   : Applet.Open(context.Request.QueryString["moniker"], null, key);
+                                   : Applet.Open(context.Request.QueryString["moniker"], null, Welririx.Common.Utility.Converter.CastToInt(key));
             string next = AppletHost.NextUrl;
             AppletHost.NextUrl = null;
             if (next != null) { context.Response.Redirect(next, false); return; }

@@ -11,7 +11,6 @@ using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.ServiceInspection;
 
-using AIRS.Search;
 using Welririx.Property;
 
 
