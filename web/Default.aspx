@@ -21,6 +21,11 @@
 <!-- /IWMS -->
 
 <!-- IWND -->
+<h2>Node</h2>
+<ul>
+  <li><a id="CreateIWND" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteNodeApplet">Create a node</a></li>
+  <li><a id="LookupIWND" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteNode">Look up nodes</a></li>
+</ul>
 <!-- /IWND -->
 
 <!-- IWSL -->

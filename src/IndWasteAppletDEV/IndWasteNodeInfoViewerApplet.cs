@@ -49,7 +49,7 @@ namespace Welririx.AssetManagement.IndWaste
                 res = base.SetDefaultValues();
 
 				// Create components and add them to complist
-                CompList.Add(NewComponent("Welririx.AssetManagement.IndWaste.IndWasteNode", this.Context.CurrentUser), m_ASSET);
+                CompList.Add(NewComponent("Welririx.AssetManagement.IndWaste.IndWasteNode", Context.CurrentUser), m_ASSET);
 			}
 			catch(Exception e)
 			{
@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
                 base.InitInfoViewer(objKey, m_ASSET);
                 
-                int id = (int)objKey;
+                int id = Welririx.Common.Utility.Converter.CastToInt(objKey);
 
                 IIndWasteNode asset = (IIndWasteNode)CompList.GetByID(m_ASSET);
                 asset.AssetKey = id;
@@ -299,6 +299,7 @@ namespace Welririx.AssetManagement.IndWaste
                 Grid gridMain = (Grid)FindControl("gdInOutMains");
                 if (gridMain != null)
                 {
+                    gridMain.ClearData();
                     foreach (IIndWasteMain main in fromCollection)
                     {
                         string gridRow = "";

@@ -12,3 +12,5 @@ namespace Welririx.Configurator.Specification { class NamespaceMarker { } }
 namespace Welririx.Data { class NamespaceMarker { } }
 namespace Welririx.Common { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Events { class NamespaceMarker { } }
+namespace Welririx.Common.UOM { class NamespaceMarker { } }
+namespace Welririx.AssetManagement.Viewers { class NamespaceMarker { } }

@@ -7,6 +7,12 @@ namespace Welririx.AssetManagement
     using Welririx.Core.Business;
     using Welririx.Core.Data;
 
+    /// <summary>The asset types, by their numbers.</summary>
+    public enum AssetType
+    {
+        IndWasteNode = 84,
+    }
+
     public interface IAsset
     {
         int AssetKey { get; set; }

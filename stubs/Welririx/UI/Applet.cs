@@ -50,6 +50,9 @@ namespace Welririx.UI.Web
     public class ViewContext
     {
         public string SourceID { get; set; }
+
+        /// <summary>Instance id of the running applet.</summary>
+        public int InstanceId { get { return Context.CurrentContext.InstanceId; } }
     }
 
     /// <summary>The applets alive in the site and where the browser goes next.</summary>
@@ -203,6 +206,15 @@ namespace Welririx.UI.Web
 
         public object GetControlValue(string name) { object v; return controlValues.TryGetValue(name, out v) ? v : null; }
         public void SetControlValue(string name, object value) { controlValues[name] = value; }
+
+        /// <summary>The value kept under the first control name that contains the text; grid states are made
+        /// on demand here (as GridState.Of does), so a grid not shown yet answers its empty state.</summary>
+        public object GetControlValueContaining(string text)
+        {
+            foreach (KeyValuePair<string, object> v in controlValues)
+                if (v.Key.Contains(text)) return v.Value;
+            return Controls.GridState.Of(this, text);
+        }
         public string GetDecoratedName(string name) { return name; }
 
         /// <summary>The control of the applet's page with this id, or null.</summary>

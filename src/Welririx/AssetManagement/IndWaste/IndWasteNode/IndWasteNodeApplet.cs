@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.IndWaste
 				if (ValidatePageControls())
 				{
 					result = ValidateChildApplets();
-					if (result.IsSuccess && result.Severity == ResultSeverity.Information)
+					if (result.IsSuccess && result.Severity == ResultSeverity.Success)
 					{
 						// Get the existing Loaded Asset
 						IIndWasteNode IndWasteNodeObj = (IIndWasteNode) CompList.GetByID(m_ASSET);

@@ -1,0 +1,34 @@
+<%@ Page Language="C#" Inherits="Welririx.AssetManagement.IndWaste.CreateIndWasteNodeAsset" %>
+<html>
+<head runat="server"><title>Create Node</title><link rel="stylesheet" href="../Site.css" /></head>
+<body>
+<form id="Form1" runat="server">
+<a href="../Default.aspx">Home</a>
+<wx:NavigationBar id="NavigationBar1" runat="server" />
+<wx:UCCBindOverride id="uccBindOverride1" runat="server" />
+<wx:GroupBox id="GroupBox1" runat="server" GroupingText="Node">
+  <p><label>Unit ID</label><wx:EditBox id="EBUnitID" runat="server" Property="IndWasteNode.ID" Required="true" /></p>
+  <p><label>Description</label><wx:EditBox id="EBAssetDescription" runat="server" Property="IndWasteNode.Description" Columns="50" /></p>
+  <p><label>Address</label><wx:AddressControl id="uccAddress" runat="server" Property="IndWasteNode.Address" Columns="50" /></p>
+  <p><label>Unit Type</label><wx:EditBox id="EBUnitType" runat="server" Property="IndWasteNode.UnitType" /></p>
+  <p><label>From Endpoint</label><wx:EditBox id="EBFromEndpoint" runat="server" Property="IndWasteNode.FromEndpoint" /></p>
+  <p><label>Distance</label><wx:EditBox id="EBDistanceFromEndpoint" runat="server" Property="IndWasteNode.DistanceFromEndpoint" Columns="6" />
+     <wx:DropDownBox id="ddbDistUOM" runat="server" Property="IndWasteNode.DistUOM" /></p>
+</wx:GroupBox>
+<wx:GroupBox id="GroupBox2" runat="server" GroupingText="Location">
+  <p><label>Area</label><wx:EditBox id="EBArea" runat="server" Property="IndWasteNode.Area" /></p>
+  <p><label>Sub Area</label><wx:EditBox id="EBSubArea" runat="server" Property="IndWasteNode.SubArea" /></p>
+  <p><label>District</label><wx:EditBox id="EBDistrict" runat="server" Property="IndWasteNode.District" /></p>
+  <p><label>Location</label><wx:EditBox id="EBLocation" runat="server" Property="IndWasteNode.Location" /></p>
+  <p><label>Map Number</label><wx:EditBox id="EBMapNumber" runat="server" Property="IndWasteNode.MapNumber" /></p>
+  <p><label>Parcel</label><wx:EditBox id="EBParcel" runat="server" Property="IndWasteNode.Parcel" /></p>
+  <p><label>X / Y / Z</label><wx:EditBox id="EBXCoordinate" runat="server" Property="IndWasteNode.XCoordinate" Columns="10" />
+     <wx:EditBox id="EBYCoordinate" runat="server" Property="IndWasteNode.YCoordinate" Columns="10" />
+     <wx:EditBox id="EBZCoordinate" runat="server" Property="IndWasteNode.ZCoordinate" Columns="10" /></p>
+</wx:GroupBox>
+<wx:NavigationBar id="NBCreateAsset" runat="server">
+  <wx:Button id="btnNext" runat="server" Text="Next" Rule="OnNextFromCreateAsset" />
+</wx:NavigationBar>
+</form>
+</body>
+</html>
