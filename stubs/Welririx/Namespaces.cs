@@ -17,3 +17,5 @@ namespace Welririx.UI.Web.Applets { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Collections { class NamespaceMarker { } }
 namespace Welririx.ServiceInspection { class NamespaceMarker { } }
 namespace Welririx.Security.Authentication { class NamespaceMarker { } }
+namespace Welririx.Common.UOM { class NamespaceMarker { } }
+namespace Welririx.AssetManagement.Viewers { class NamespaceMarker { } }

@@ -4,6 +4,7 @@ namespace Welririx.Core
 {
     using Welririx.Core.Security;
 
+    /// <summary>The context of the running applet: its instance id and the signed-in user.</summary>
     public class Context
     {
         [System.ThreadStatic] static Context current;
@@ -17,7 +18,7 @@ namespace Welririx.Core
             set { current = value; }
         }
 
-        public static User CurrentUser { get { return User.SignedIn; } }
+        public User CurrentUser { get { return User.SignedIn; } }
     }
 }
 

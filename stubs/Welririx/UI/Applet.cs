@@ -176,6 +176,8 @@ namespace Welririx.UI.Web
         public virtual Result InitView(object key) { return InitView(); }
         protected virtual Result InitialLoad() { return Result.Success; }
 
+        /// <summary>The context the applet runs in.</summary>
+        public Context Context { get { return Context.CurrentContext; } }
         public Welririx.Core.Security.User CurrentUser { get { return Context.CurrentUser; } }
 
         public object NewComponent(string moniker) { return Monikers.Create(moniker); }
@@ -210,6 +212,15 @@ namespace Welririx.UI.Web
 
         public object GetControlValue(string name) { object v; return controlValues.TryGetValue(name, out v) ? v : null; }
         public void SetControlValue(string name, object value) { controlValues[name] = value; }
+
+        /// <summary>The value kept under the first control name that contains the text; grid states are made
+        /// on demand here (as GridState.Of does), so a grid not shown yet answers its empty state.</summary>
+        public object GetControlValueContaining(string text)
+        {
+            foreach (KeyValuePair<string, object> v in controlValues)
+                if (v.Key.Contains(text)) return v.Value;
+            return Controls.GridState.Of(this, text);
+        }
         public string GetDecoratedName(string name) { return name; }
 
         /// <summary>The control of the applet's page with this id, or null.</summary>
