@@ -12,6 +12,11 @@
 <!-- /IWMH -->
 
 <!-- IWLS -->
+<h2>Lift Station</h2>
+<ul>
+  <li><a id="CreateIWLS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteLiftStationApplet">Create a lift station</a></li>
+  <li><a id="LookupIWLS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteLiftStation">Look up lift stations</a></li>
+</ul>
 <!-- /IWLS -->
 
 <!-- IWMN -->

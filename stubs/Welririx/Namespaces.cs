@@ -12,3 +12,16 @@ namespace Welririx.Configurator.Specification { class NamespaceMarker { } }
 namespace Welririx.Data { class NamespaceMarker { } }
 namespace Welririx.Common { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Events { class NamespaceMarker { } }
+namespace Welririx.UI.Web.CompositeEditors { class NamespaceMarker { } }
+namespace Welririx.UI.Web.HTMLControlWrappers { class NamespaceMarker { } }
+namespace Welririx.Core.BusinessAdapter { class NamespaceMarker { } }
+namespace Welririx.Core.Query { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryElement { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryElement.QueryElementList { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryModifier { class NamespaceMarker { } }
+namespace Welririx.Minder.CommonConstants { class NamespaceMarker { } }
+namespace Welririx.Tax.Parcels { class NamespaceMarker { } }
+namespace Welririx.Common.Authorization { class NamespaceMarker { } }
+namespace Welririx.Common.Generic { class NamespaceMarker { } }
+namespace Welririx.AssetManagement.Portal { class NamespaceMarker { } }
+namespace Welririx.Search { class NamespaceMarker { } }

@@ -35,7 +35,7 @@ namespace Welririx.AssetManagement
         /// <summary>Associated assets are kept in the asset's own columns, saved with it.</summary>
         protected Result UpdateAssocAssets(int assetKey) { return Result.Success; }
 
-        protected virtual Result DuplicateCollections(object destination, object source) { return Result.Success; }
+        protected virtual Result DuplicateCollections(IAsset destination, IAsset source) { return Result.Success; }
     }
 
     /// <summary>Shows an asset in its info viewer, saves its changes and moves to the next or previous asset.</summary>

@@ -9,6 +9,20 @@ namespace Welririx.Core.Business
     using Welririx.Common.Utility;
     using Welririx.Core.Data;
 
+    /// <summary>Any business component.</summary>
+    public interface IComponent { }
+
+    /// <summary>The child components of a component, held with it in memory: Add and Remove change the list only.</summary>
+    public class ComponentCollection : IEnumerable
+    {
+        readonly List<IComponent> items = new List<IComponent>();
+
+        public int Count { get { return items.Count; } }
+        public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+        public Result Add(IComponent component) { items.Add(component); return Result.Success; }
+        public Result Remove(IComponent component) { return items.Remove(component) ? Result.Success : Result.NoDataFound; }
+    }
+
     /// <summary>A record of one table: its simple public properties are its columns.</summary>
     public abstract class BusinessComponent
     {

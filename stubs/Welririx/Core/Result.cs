@@ -16,6 +16,9 @@ namespace Welririx.Core
             IsSuccess = success; Severity = severity; IsNoDataFound = noData; Message = message;
         }
 
+        /// <summary>A result with a message number (not kept), a severity and a message; only an error fails.</summary>
+        public Result(int number, ResultSeverity severity, string message) : this(severity != ResultSeverity.Error, severity, false, message) { }
+
         public static Result Success { get { return new Result(true, ResultSeverity.Success, false, null); } }
         public static Result Failure { get { return new Result(false, ResultSeverity.Error, false, null); } }
         public static Result NoDataFound { get { return new Result(false, ResultSeverity.Error, true, "No data found."); } }

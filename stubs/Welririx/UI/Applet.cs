@@ -50,6 +50,8 @@ namespace Welririx.UI.Web
     public class ViewContext
     {
         public string SourceID { get; set; }
+        /// <summary>Instance id of the applet.</summary>
+        public int InstanceId { get; set; }
     }
 
     /// <summary>The applets alive in the site and where the browser goes next.</summary>
@@ -126,6 +128,7 @@ namespace Welririx.UI.Web
             Applet a = (Applet)Monikers.Create(moniker);
             a.Parent = parent;
             a.InstanceId = AppletHost.Register(a);
+            a.VContext.InstanceId = a.InstanceId;
             Context.CurrentContext = new Context { InstanceId = a.InstanceId };
             Result r = a.SetDefaultValues();
             if (r.IsSuccess) r += a.CallInitView(args);
@@ -171,6 +174,8 @@ namespace Welririx.UI.Web
         public virtual Result InitView(object key) { return InitView(); }
         protected virtual Result InitialLoad() { return Result.Success; }
 
+        public Welririx.Core.Security.User CurrentUser { get { return Context.CurrentUser; } }
+
         public object NewComponent(string moniker) { return Monikers.Create(moniker); }
         public object NewComponent(string moniker, object user) { return Monikers.Create(moniker); }
 
@@ -199,6 +204,20 @@ namespace Welririx.UI.Web
                 target = p.GetValue(target, null);
             }
             return null;
+        }
+
+        /// <summary>Reads a "Comp.Property" binding (a component, or a collection of components).</summary>
+        public object GetComponentProperty(string binding) { return GetBoundValue(binding); }
+
+        /// <summary>
+        /// The value kept under the first control id that contains name; when none is kept yet, the grid state
+        /// of that id (made as GridState.Of makes it), as a grid that was not shown yet has.
+        /// </summary>
+        public object GetControlValueContaining(string name)
+        {
+            foreach (KeyValuePair<string, object> v in controlValues)
+                if (v.Key.Contains(name)) return v.Value;
+            return Controls.GridState.Of(this, name);
         }
 
         public object GetControlValue(string name) { object v; return controlValues.TryGetValue(name, out v) ? v : null; }

@@ -21,7 +21,18 @@ namespace Welririx.UI.Web.Controls
     public class GridState
     {
         public List<GridRow> Rows { get; private set; }
-        public GridState() { Rows = new List<GridRow>(); }
+        public GridState() { Rows = new List<GridRow>(); DeletedKeys = new List<object>(); }
+
+        /// <summary>For a bound grid, the "Comp.Property" binding of the component collection it shows.</summary>
+        public string Bind { get; set; }
+
+        /// <summary>Keys of the rows deleted in the page, until AcceptEdits.</summary>
+        public List<object> DeletedKeys { get; private set; }
+
+        public Result AcceptEdits() { DeletedKeys.Clear(); return Result.Success; }
+
+        /// <summary>A bound grid reads its collection again each time it is shown: nothing is left to do here.</summary>
+        public Result Refresh(bool reload) { return Result.Success; }
 
         public void ClearData() { Rows.Clear(); }
 
@@ -51,6 +62,8 @@ namespace Welririx.UI.Web.Controls
     public class GridColumn : Control
     {
         public string Header { get; set; }
+        /// <summary>For a bound grid, the property (a path such as "ComponentType.Code") of each component the column shows.</summary>
+        public string Field { get; set; }
     }
 
     public class Grid : Control, IPostBackEventHandler
@@ -58,19 +71,66 @@ namespace Welririx.UI.Web.Controls
         /// <summary>The applet rule a click on a row runs, with the row's key.</summary>
         public string Rule { get; set; }
 
+        /// <summary>A bound grid: the "Comp.Property" binding of the component collection it shows, a row for each component.</summary>
+        public string Bind { get; set; }
+        /// <summary>For a bound grid, the property path of each component that keys its row.</summary>
+        public string KeyField { get; set; }
+        /// <summary>The applet rule that a row's Delete link runs, the row's key put in the grid state's DeletedKeys.</summary>
+        public string DeleteRule { get; set; }
+
         GridState State { get { return GridState.Of(((Page)Page).Applet, ID); } }
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            base.OnLoad(e);
+            if (Bind != null && ((Page)Page).Applet != null) State.Bind = Bind;
+        }
+
+        /// <summary>Fills a bound grid's rows from its collection.</summary>
+        void ReadBound(List<GridColumn> columns)
+        {
+            State.ClearData();
+            System.Collections.IEnumerable items = ((Page)Page).Applet.GetComponentProperty(Bind) as System.Collections.IEnumerable;
+            if (items == null) return;
+            foreach (object item in items)
+            {
+                string row = State.AddRow(Read(item, KeyField));
+                foreach (GridColumn c in columns.Where(x => x.Field != null)) State.SetCellData(row, c.ID, Read(item, c.Field));
+            }
+        }
+
+        static object Read(object target, string path)
+        {
+            foreach (string part in (path ?? "").Split('.'))
+            {
+                System.Reflection.PropertyInfo p = target == null ? null : target.GetType().GetProperty(part);
+                target = p == null ? null : p.GetValue(target, null);
+            }
+            return target;
+        }
 
         public void ClearData() { State.ClearData(); }
         public string AddRow(object key) { return State.AddRow(key); }
         public Result SetCellData(string row, string column, object value) { return State.SetCellData(row, column, value); }
 
-        public void RaisePostBackEvent(string key) { ((Page)Page).RunRule(ID, Rule, key); }
+        public void RaisePostBackEvent(string key)
+        {
+            if (DeleteRule != null && key.StartsWith("delete:"))
+            {
+                State.DeletedKeys.Add(key.Substring("delete:".Length));
+                ((Page)Page).RunRule(ID, DeleteRule);
+                return;
+            }
+            ((Page)Page).RunRule(ID, Rule, key);
+        }
 
         protected override void Render(HtmlTextWriter writer)
         {
             List<GridColumn> columns = Controls.OfType<GridColumn>().ToList();
+            if (Bind != null) ReadBound(columns);
             writer.Write("<table id=\"" + ClientID + "\" class=\"grid\"><tr>");
             foreach (GridColumn c in columns) writer.Write("<th>" + HttpUtility.HtmlEncode(c.Header ?? c.ID) + "</th>");
+            if (DeleteRule != null) writer.Write("<th></th>");
             writer.Write("</tr>");
             foreach (GridRow row in State.Rows)
             {
@@ -83,6 +143,8 @@ namespace Welririx.UI.Web.Controls
                         text = "<a href=\"" + Page.ClientScript.GetPostBackClientHyperlink(this, Converter.Show(row.Key), true) + "\">" + (text == "" ? "open" : text) + "</a>";
                     writer.Write("<td>" + text + "</td>");
                 }
+                if (DeleteRule != null)
+                    writer.Write("<td><a class=\"delete\" href=\"" + Page.ClientScript.GetPostBackClientHyperlink(this, "delete:" + Converter.Show(row.Key), true) + "\">Delete</a></td>");
                 writer.Write("</tr>");
             }
             writer.Write("</table>");

@@ -62,13 +62,13 @@ namespace Welririx.AssetManagement.IndWaste
         {
             Result result = Result.Success;
 
-            foreach (IIWLSLinkComponent oLinkSrc in oSrcAsset.IWLSLinkComponents)
+            foreach (IIWLSLinkComponent oLinkSrc in ((IIndWasteLiftStation)oSrcAsset).IWLSLinkComponents)
             {
                 var oLinkDest = (IIWLSLinkComponent)NewComponent("Welririx.AssetManagement.IndWaste.IWLSLinkComponent");
 
                 oLinkDest.ComponentType.Code = oLinkSrc.ComponentType.Code;
 
-                result += oDestAsset.IWLSLinkComponents.Add(oLinkDest);
+                result += ((IIndWasteLiftStation)oDestAsset).IWLSLinkComponents.Add(oLinkDest);
             }
 
             result = base.DuplicateCollections(oDestAsset, oSrcAsset);
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.IndWaste
                 {
                     result = ValidateChildApplets();
 
-                    if (result.IsSuccess && result.Severity == ResultSeverity.Information)
+                    if (result.IsSuccess && result.Severity == ResultSeverity.Success)
                     {
                         var comp = (IIndWasteLiftStation)CompList.GetByID(m_ASSET);
 

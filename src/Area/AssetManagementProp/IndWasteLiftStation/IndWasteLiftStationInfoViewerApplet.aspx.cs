@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.IndWaste
                 InitInfoViewer(objKey, m_ASSET);
 
                 // obtain the integer version of the key object
-                var nAssetKey = (int)objKey;
+                var nAssetKey = Welririx.Common.Utility.Converter.CastToInt(objKey);
 
                 var oIndWasteLiftStation = (IIndWasteLiftStation)CompList.GetByID(m_ASSET);
                 // load the asset object representing the item on this page
@@ -369,6 +369,7 @@ namespace Welririx.AssetManagement.IndWaste
                 Grid grid = (Grid)FindControl("gdInOutMains");
                 if (grid != null)
                 {
+                    grid.ClearData();
                     foreach (IIndWasteMain oIndWasteMain in oIndWasteMainCollectionUnitIDToAsset)
                     {
                         string br = "";
