@@ -19,3 +19,16 @@ namespace Welririx.ServiceInspection { class NamespaceMarker { } }
 namespace Welririx.Security.Authentication { class NamespaceMarker { } }
 namespace Welririx.Common.UOM { class NamespaceMarker { } }
 namespace Welririx.AssetManagement.Viewers { class NamespaceMarker { } }
+namespace Welririx.UI.Web.CompositeEditors { class NamespaceMarker { } }
+namespace Welririx.UI.Web.HTMLControlWrappers { class NamespaceMarker { } }
+namespace Welririx.Core.BusinessAdapter { class NamespaceMarker { } }
+namespace Welririx.Core.Query { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryElement { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryElement.QueryElementList { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryModifier { class NamespaceMarker { } }
+namespace Welririx.Minder.CommonConstants { class NamespaceMarker { } }
+namespace Welririx.Tax.Parcels { class NamespaceMarker { } }
+namespace Welririx.Common.Authorization { class NamespaceMarker { } }
+namespace Welririx.Common.Generic { class NamespaceMarker { } }
+namespace Welririx.AssetManagement.Portal { class NamespaceMarker { } }
+namespace Welririx.Search { class NamespaceMarker { } }

@@ -210,17 +210,22 @@ namespace Welririx.UI.Web
             return null;
         }
 
-        public object GetControlValue(string name) { object v; return controlValues.TryGetValue(name, out v) ? v : null; }
-        public void SetControlValue(string name, object value) { controlValues[name] = value; }
+        /// <summary>Reads a "Comp.Property" binding (a component, or a collection of components).</summary>
+        public object GetComponentProperty(string binding) { return GetBoundValue(binding); }
 
-        /// <summary>The value kept under the first control name that contains the text; grid states are made
-        /// on demand here (as GridState.Of does), so a grid not shown yet answers its empty state.</summary>
-        public object GetControlValueContaining(string text)
+        /// <summary>
+        /// The value kept under the first control id that contains name; when none is kept yet, the grid state
+        /// of that id (made as GridState.Of makes it), as a grid that was not shown yet has.
+        /// </summary>
+        public object GetControlValueContaining(string name)
         {
             foreach (KeyValuePair<string, object> v in controlValues)
-                if (v.Key.Contains(text)) return v.Value;
-            return Controls.GridState.Of(this, text);
+                if (v.Key.Contains(name)) return v.Value;
+            return Controls.GridState.Of(this, name);
         }
+
+        public object GetControlValue(string name) { object v; return controlValues.TryGetValue(name, out v) ? v : null; }
+        public void SetControlValue(string name, object value) { controlValues[name] = value; }
         public string GetDecoratedName(string name) { return name; }
 
         /// <summary>The control of the applet's page with this id, or null.</summary>

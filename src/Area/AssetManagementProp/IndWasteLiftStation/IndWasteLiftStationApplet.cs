@@ -62,13 +62,13 @@ namespace Welririx.AssetManagement.IndWaste
         {
             Result result = Result.Success;
 
-            foreach (IIWLSLinkComponent oLinkSrc in oSrcAsset.IWLSLinkComponents)
+            foreach (IIWLSLinkComponent oLinkSrc in ((IIndWasteLiftStation)oSrcAsset).IWLSLinkComponents)
             {
                 var oLinkDest = (IIWLSLinkComponent)NewComponent("Welririx.AssetManagement.IndWaste.IWLSLinkComponent");
 
                 oLinkDest.ComponentType.Code = oLinkSrc.ComponentType.Code;
 
-                result += oDestAsset.IWLSLinkComponents.Add(oLinkDest);
+                result += ((IIndWasteLiftStation)oDestAsset).IWLSLinkComponents.Add(oLinkDest);
             }
 
             result = base.DuplicateCollections(oDestAsset, oSrcAsset);
