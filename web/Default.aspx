@@ -18,6 +18,11 @@
 <!-- /IWMN -->
 
 <!-- IWMS -->
+<h2>Miscellaneous</h2>
+<ul>
+  <li><a id="CreateIWMS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteMiscellaneousApplet">Create a miscellaneous asset</a></li>
+  <li><a id="LookupIWMS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteMiscellaneous">Look up miscellaneous assets</a></li>
+</ul>
 <!-- /IWMS -->
 
 <!-- IWND -->

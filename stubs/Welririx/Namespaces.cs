@@ -12,3 +12,5 @@ namespace Welririx.Configurator.Specification { class NamespaceMarker { } }
 namespace Welririx.Data { class NamespaceMarker { } }
 namespace Welririx.Common { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Events { class NamespaceMarker { } }
+namespace Welririx.Security.Authentication { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Collections { class NamespaceMarker { } }

@@ -50,6 +50,9 @@ namespace Welririx.UI.Web
     public class ViewContext
     {
         public string SourceID { get; set; }
+
+        /// <summary>Instance id of the running applet.</summary>
+        public int InstanceId { get { return Context.CurrentContext.InstanceId; } }
     }
 
     /// <summary>The applets alive in the site and where the browser goes next.</summary>

@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement.IndWaste
 					// so stop processing if not valid
 
 					ret = ValidateChildApplets();	// this is part of replacement in 5.3
-					if (ret.IsSuccess && ret.Severity == ResultSeverity.Information)
+					if (ret.IsSuccess && ret.Severity == ResultSeverity.Success)
 					{
 						IIndWasteMiscellaneous asset = (IIndWasteMiscellaneous)CompList.GetByID(
 							m_ASSET);

@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.IndWaste
 				//also do the extra comps work...
 				//here we only really need the key...
 
-				Int32 inKey = (Int32)objKey;
+				Int32 inKey = Welririx.Common.Utility.Converter.CastToInt(objKey);
 				IIndWasteMiscellaneous indWasteMiscellaneous = (IIndWasteMiscellaneous)CompList.GetByID(m_ASSET);
 							
 				indWasteMiscellaneous.AssetKey = inKey;
