@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 			InitInfoViewer(objKey, m_ASSET);
 
-			int key = (int) objKey;
+			int key = Convert.ToInt32(objKey);
 
 			IIndWasteMain al_IndWasteMain = (IIndWasteMain) CompList.GetByID(m_ASSET);
 

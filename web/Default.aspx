@@ -15,6 +15,11 @@
 <!-- /IWLS -->
 
 <!-- IWMN -->
+<h2>Main</h2>
+<ul>
+  <li><a id="CreateIWMN" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteMainApplet">Create a main</a></li>
+  <li><a id="LookupIWMN" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteMain">Look up mains</a></li>
+</ul>
 <!-- /IWMN -->
 
 <!-- IWMS -->

@@ -56,6 +56,67 @@ namespace Welririx.AssetManagement.IndWaste
         public string DirectionFromUpstreamCode { get { return fromUpstream.Code; } set { fromUpstream.Code = value; } }
         public string DirectionFromDownstreamCode { get { return fromDownstream.Code; } set { fromDownstream.Code = value; } }
 
+        // Shown and edited in the create page, the info viewer and its structural tab.
+        public string UnitType { get; set; }
+        public double? InletDepth { get; set; }
+        public string Surface { get; set; }
+        public string CriticalRating { get; set; }
+        public string WasteClass { get; set; }
+        public string WasteType { get; set; }
+        public string PipeType { get; set; }
+        public string PipeShape { get; set; }
+        public string Manufacturer { get; set; }
+        public string ServiceLine { get; set; }
+        public string DiameterUOM { get; set; }
+        public double? Height { get; set; }
+        public string HeightUOM { get; set; }
+        public double? UpstreamDepth { get; set; }
+        public string UpstreamDepthUOM { get; set; }
+        public double? DownstreamDepth { get; set; }
+        public string DownstreamDepthUOM { get; set; }
+        public double? UpstreamInvertElev { get; set; }
+        public string UpstreamInvertElevUOM { get; set; }
+        public double? DownstreamInvertElev { get; set; }
+        public string DownstreamInvertElevUOM { get; set; }
+        public double? Length { get; set; }
+        public string LengthUOM { get; set; }
+        public double? Slope { get; set; }
+        public string SlopeUOM { get; set; }
+        public string JointType { get; set; }
+        public double? JointLength { get; set; }
+        public string JointLengthUOM { get; set; }
+        public double? DesignFlow { get; set; }
+        public double? FrictionFactor { get; set; }
+        public double? GroundWaterLevel { get; set; }
+        public string GroundWaterLevelUOM { get; set; }
+
+        /// <summary>Loads a row into fresh unit references, so that no unit ID read before is kept.</summary>
+        public override void Fill(System.Collections.Generic.Dictionary<string, object> row)
+        {
+            unitIDAsset = new AssetReference();
+            unitID2Asset = new AssetReference();
+            base.Fill(row);
+        }
+
+        /// <summary>A main's ID and ID2 are the IDs of its upstream and downstream units.</summary>
+        public override Result Add()
+        {
+            ID = unitIDAsset.ID;
+            ID2 = unitID2Asset.ID;
+            return base.Add();
+        }
+
+        /// <summary>True when another main joins the same two units with the same parallel line number.</summary>
+        public override bool IsDuplicateID()
+        {
+            int key = AssetKey, up = UnitIDAssetKey, upType = UnitIDAssetType, down = UnitID2AssetKey, downType = UnitID2AssetType;
+            string line = ParallelLineNumber;
+            return Store.Table(Table).Exists(r => !Store.Same(Store.Get(r, "AssetKey"), key)
+                && Store.Same(Store.Get(r, "UnitIDAssetKey"), up) && Store.Same(Store.Get(r, "UnitIDAssetType"), upType)
+                && Store.Same(Store.Get(r, "UnitID2AssetKey"), down) && Store.Same(Store.Get(r, "UnitID2AssetType"), downType)
+                && Store.Same(Store.Get(r, "ParallelLineNumber"), line));
+        }
+
         /// <summary>A main is known by its two units and its parallel line number.</summary>
         public override Result LoadByID()
         {

@@ -12,3 +12,14 @@ namespace Welririx.Configurator.Specification { class NamespaceMarker { } }
 namespace Welririx.Data { class NamespaceMarker { } }
 namespace Welririx.Common { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Events { class NamespaceMarker { } }
+namespace Welririx.Core.Auth { class NamespaceMarker { } }
+namespace Welririx.Core.BusinessAdapter { class NamespaceMarker { } }
+namespace Welririx.Core.Query { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryElement { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryElement.QueryElementList { class NamespaceMarker { } }
+namespace Welririx.Core.Query.QueryModifier { class NamespaceMarker { } }
+namespace Welririx.Minder.CommonConstants { class NamespaceMarker { } }
+namespace Welririx.UI.Web.HTMLControlWrappers { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Controls.Grd { class NamespaceMarker { } }
+namespace AssetManagement { class NamespaceMarker { } }
+namespace AssetManagement.BusinessRuleApplication { class NamespaceMarker { } }

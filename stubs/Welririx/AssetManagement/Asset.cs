@@ -72,7 +72,7 @@ namespace Welririx.AssetManagement
         }
 
         /// <summary>True when another asset of this type has this asset's unit ID.</summary>
-        public bool IsDuplicateID()
+        public virtual bool IsDuplicateID()
         {
             string id = ID; int key = AssetKey;
             return Store.Table(Table).Any(r => Store.Same(Store.Get(r, "ID"), id) && !Store.Same(Store.Get(r, KeyName), key));

@@ -38,6 +38,9 @@ namespace Welririx.AssetManagement
         protected virtual Result DuplicateCollections(object destination, object source) { return Result.Success; }
     }
 
+    /// <summary>The posting schema of a module, passed to an info viewer's InitialLoad.</summary>
+    public enum PostingSchema { INDWASTE }
+
     /// <summary>Shows an asset in its info viewer, saves its changes and moves to the next or previous asset.</summary>
     public abstract class AssetInfoViewerApplet : Applet
     {
@@ -120,7 +123,7 @@ namespace Welririx.AssetManagement
             foreach (PropertyInfo p in criteria.GetType().GetProperties())
             {
                 object v = p.CanWrite && p.GetIndexParameters().Length == 0 && p.DeclaringType != typeof(BusinessComponent) ? p.GetValue(criteria, null) : null;
-                if (v is string ? ((string)v).Trim() != "" : v != null && !(v is bool) && !v.Equals(System.Activator.CreateInstance(v.GetType())))
+                if (v is string ? ((string)v).Trim() != "" : v != null && v.GetType().IsValueType && !(v is bool) && !v.Equals(System.Activator.CreateInstance(v.GetType())))
                     wanted[p.Name] = v is string ? ((string)v).Trim() : v;
             }
             GridState grid = GridState.Of(this, "gdSearch");

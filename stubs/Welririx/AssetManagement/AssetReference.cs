@@ -18,6 +18,9 @@ namespace Welririx.AssetManagement
 
         public string Description { get { return Row == null ? null : (string)Store.Get(Row, "Name"); } }
 
+        /// <summary>The asset type's short code (its Code column), else its name.</summary>
+        public string ComponentTypeCode { get { return Row == null ? null : (string)(Store.Get(Row, "Code") ?? Store.Get(Row, "Name")); } }
+
         /// <summary>The table that holds the assets of this type.</summary>
         internal string Table { get { return Row == null ? null : ((string)Store.Get(Row, "Moniker")).Split('.').Last(); } }
     }

@@ -9,8 +9,11 @@ namespace Welririx.Core.Business
     using Welririx.Common.Utility;
     using Welririx.Core.Data;
 
+    /// <summary>Any business object of the platform.</summary>
+    public abstract class BusinessObject { }
+
     /// <summary>A record of one table: its simple public properties are its columns.</summary>
-    public abstract class BusinessComponent
+    public abstract class BusinessComponent : BusinessObject
     {
         public bool ProcessCollectionsRecursively { get; set; }
         public bool AutoLoad { get; set; }

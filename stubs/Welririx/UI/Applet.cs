@@ -83,6 +83,8 @@ namespace Welririx.UI.Web
         Controls.Page view;
 
         public int InstanceId { get; private set; }
+        /// <summary>The context of the running applet.</summary>
+        public Welririx.Core.Context Context { get { return Welririx.Core.Context.CurrentContext; } }
         public ComponentList CompList { get; private set; }
         public ViewContext VContext { get; private set; }
         public Applet Parent { get; private set; }
@@ -269,6 +271,8 @@ namespace Welririx.UI.Web
         {
             SetControlValue(tabPane, tabPage);
             SetControlValue("tab:" + tabPage, url);
+            Controls.TabPage page = FindControl(tabPage) as Controls.TabPage;
+            if (page != null && page.Loaded != url) { page.AppletId = InstanceId; page.LoadContent(url); }
             return Result.Success;
         }
     }
