@@ -21,6 +21,7 @@ namespace Welririx.Common.UOM { class NamespaceMarker { } }
 namespace Welririx.AssetManagement.Viewers { class NamespaceMarker { } }
 namespace Welririx.UI.Web.CompositeEditors { class NamespaceMarker { } }
 namespace Welririx.UI.Web.HTMLControlWrappers { class NamespaceMarker { } }
+namespace Welririx.Core.Auth { class NamespaceMarker { } }
 namespace Welririx.Core.BusinessAdapter { class NamespaceMarker { } }
 namespace Welririx.Core.Query { class NamespaceMarker { } }
 namespace Welririx.Core.Query.QueryElement { class NamespaceMarker { } }
@@ -32,3 +33,6 @@ namespace Welririx.Common.Authorization { class NamespaceMarker { } }
 namespace Welririx.Common.Generic { class NamespaceMarker { } }
 namespace Welririx.AssetManagement.Portal { class NamespaceMarker { } }
 namespace Welririx.Search { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Controls.Grd { class NamespaceMarker { } }
+namespace AssetManagement { class NamespaceMarker { } }
+namespace AssetManagement.BusinessRuleApplication { class NamespaceMarker { } }

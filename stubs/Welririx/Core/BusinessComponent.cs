@@ -22,9 +22,11 @@ namespace Welririx.Core.Business
         public Result Add(IComponent component) { items.Add(component); return Result.Success; }
         public Result Remove(IComponent component) { return items.Remove(component) ? Result.Success : Result.NoDataFound; }
     }
+    /// <summary>Any business object of the platform.</summary>
+    public abstract class BusinessObject { }
 
     /// <summary>A record of one table: its simple public properties are its columns.</summary>
-    public abstract class BusinessComponent
+    public abstract class BusinessComponent : BusinessObject
     {
         public bool ProcessCollectionsRecursively { get; set; }
         public bool AutoLoad { get; set; }

@@ -85,6 +85,8 @@ namespace Welririx.UI.Web
         Controls.Page view;
 
         public int InstanceId { get; private set; }
+        /// <summary>The context of the running applet.</summary>
+        public Welririx.Core.Context Context { get { return Welririx.Core.Context.CurrentContext; } }
         public ComponentList CompList { get; private set; }
         public ViewContext VContext { get; private set; }
         public Applet Parent { get; private set; }
@@ -176,8 +178,6 @@ namespace Welririx.UI.Web
         public virtual Result InitView(object key) { return InitView(); }
         protected virtual Result InitialLoad() { return Result.Success; }
 
-        /// <summary>The context the applet runs in.</summary>
-        public Context Context { get { return Context.CurrentContext; } }
         public Welririx.Core.Security.User CurrentUser { get { return Context.CurrentUser; } }
 
         public object NewComponent(string moniker) { return Monikers.Create(moniker); }
