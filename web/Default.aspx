@@ -24,6 +24,11 @@
 <!-- /IWND -->
 
 <!-- IWSL -->
+<h2>Service Line</h2>
+<ul>
+  <li><a id="CreateIWSL" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteServiceLineApplet">Create a service line</a></li>
+  <li><a id="LookupIWSL" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteServiceLine">Look up service lines</a></li>
+</ul>
 <!-- /IWSL -->
 
 </body>

@@ -18,18 +18,37 @@ namespace Welririx.AssetManagement.IndWaste
     }
 
     /// <summary>
-    /// Industrial Waste Service Line asset component; its main is stored as the main's key.
+    /// Industrial Waste Service Line asset component (asset type 85); its main is stored as the main's key.
     /// </summary>
     public class IndWasteServiceLine : Asset, IIndWasteServiceLine
     {
         AssetReference mainLine = new AssetReference { AssetType = new AssetTypeReference { AssetType = 81 } };
 
-        public AssetReference MainLine { get { return mainLine; } set { mainLine = value; } }
-        public int MainLineKey { get { return mainLine.AssetKey; } set { mainLine.AssetKey = value; } }
+        // Set through the interface only, so that a lookup does not take the reference for a criterion.
+        public AssetReference MainLine { get { return mainLine; } }
+        AssetReference IIndWasteServiceLine.MainLine { get { return mainLine; } set { mainLine = value; } }
+        // A new reference per key, so that an ID read for another main is not kept.
+        public int MainLineKey { get { return mainLine.AssetKey; } set { mainLine = new AssetReference { AssetKey = value, AssetType = mainLine.AssetType }; } }
         public double? Diameter { get; set; }
         public double? TapDistance { get; set; }
         public string TapFrom { get; set; }
         public string AddressQualifier { get; set; }
+
+        public string DiameterUOM { get; set; }
+        public string TapDistanceUOM { get; set; }
+        public double? Length { get; set; }
+        public string LengthUOM { get; set; }
+        public double? PropertyDepth { get; set; }
+        public string PropertyDepthUOM { get; set; }
+        public string ServiceLineType { get; set; }
+        public string PipeType { get; set; }
+        public string ServiceType { get; set; }
+        public string SurfaceCover { get; set; }
+        public string MunicipalCond { get; set; }
+        public string OwnerCond { get; set; }
+        public int? NoOfTaps { get; set; }
+        public string Cleanout { get; set; }
+        public string ServiceLine { get; set; }
     }
 
     /// <summary>

@@ -12,3 +12,10 @@ namespace Welririx.Configurator.Specification { class NamespaceMarker { } }
 namespace Welririx.Data { class NamespaceMarker { } }
 namespace Welririx.Common { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Events { class NamespaceMarker { } }
+namespace Welririx.Core.DBaccess { class NamespaceMarker { } }
+namespace Welririx.Core.DBGateway { class NamespaceMarker { } }
+namespace Welririx.Core.DALInterfaces { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Data { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Command { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Context { class NamespaceMarker { } }
+namespace Welririx.Lookup { class NamespaceMarker { } }

@@ -127,7 +127,7 @@ public class IndWasteServiceLineApplet : AssetManagementApplet
             {
                 result = this.ValidateChildApplets();
                     
-                if (result.IsSuccess && result.Severity == ResultSeverity.Information)
+                if (result.IsSuccess && result.Severity == ResultSeverity.Success)
                 {
                     IIndWasteServiceLine comp = (IIndWasteServiceLine)CompList.GetByID(m_ASSET);
                     if (comp != null)

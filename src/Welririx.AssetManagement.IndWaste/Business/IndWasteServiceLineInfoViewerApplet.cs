@@ -36,7 +36,7 @@ namespace Welririx.AssetManagement.IndWaste
             try
             {      
                 result = base.SetDefaultValues();
-                CompList.Add(NewComponent("Welririx.AssetManagement.IndWaste.IndWasteServiceLine", this.Context.CurrentUser), m_ASSET);
+                CompList.Add(NewComponent("Welririx.AssetManagement.IndWaste.IndWasteServiceLine", Context.CurrentUser), m_ASSET);
             }
             catch (Exception e)
             {
@@ -56,7 +56,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 InitInfoViewer(objKey, m_ASSET);
 
-                int iKey = (int)objKey;
+                int iKey = Welririx.Common.Utility.Converter.CastToInt(objKey);
                 IIndWasteServiceLine comp = (IIndWasteServiceLine)CompList.GetByID(m_ASSET);
                 comp.AssetKey = iKey;
                 

@@ -62,6 +62,9 @@ namespace Welririx.AssetManagement
         protected virtual Result InitialLoad(int assetKey, int assetType) { return InitialLoad(Asset.ID); }
         protected virtual Result InitialLoad(string id) { return Result.Success; }
 
+        /// <summary>The asset type of the asset shown.</summary>
+        protected int GetAssetTypeValue() { return Asset.AssetType; }
+
         protected bool IsDuplicateID(object asset) { return ((Asset)asset).IsDuplicateID(); }
 
         /// <summary>Saves the asset.</summary>

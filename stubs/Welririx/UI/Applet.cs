@@ -50,6 +50,8 @@ namespace Welririx.UI.Web
     public class ViewContext
     {
         public string SourceID { get; set; }
+        /// <summary>Instance id of the running applet.</summary>
+        public int InstanceId { get { return Welririx.Core.Context.CurrentContext.InstanceId; } }
     }
 
     /// <summary>The applets alive in the site and where the browser goes next.</summary>
@@ -126,7 +128,7 @@ namespace Welririx.UI.Web
             Applet a = (Applet)Monikers.Create(moniker);
             a.Parent = parent;
             a.InstanceId = AppletHost.Register(a);
-            Context.CurrentContext = new Context { InstanceId = a.InstanceId };
+            Welririx.Core.Context.CurrentContext = new Welririx.Core.Context { InstanceId = a.InstanceId };
             Result r = a.SetDefaultValues();
             if (r.IsSuccess) r += a.CallInitView(args);
             if (!r.IsSuccess && r.Message != null) a.MessageBoxes.Add(r.Message);
@@ -147,7 +149,7 @@ namespace Welririx.UI.Web
         /// <summary>Runs a public rule of the applet by name, as a button, tab or grid of its page asks.</summary>
         public Result CallRule(string rule, params object[] args)
         {
-            Context.CurrentContext = new Context { InstanceId = InstanceId };
+            Welririx.Core.Context.CurrentContext = new Welririx.Core.Context { InstanceId = InstanceId };
             MethodInfo m = GetType().GetMethods().FirstOrDefault(x => x.Name == rule && x.ReturnType == typeof(Result)
                 && (x.GetParameters().Length == args.Length || (x.GetParameters().Length == 1 && x.GetParameters()[0].ParameterType == typeof(object[]))));
             if (m == null) throw new MissingMethodException(GetType().FullName, rule);
@@ -162,7 +164,7 @@ namespace Welririx.UI.Web
         {
             if (Loaded) return Result.Success;
             Loaded = true;
-            Context.CurrentContext = new Context { InstanceId = InstanceId };
+            Welririx.Core.Context.CurrentContext = new Welririx.Core.Context { InstanceId = InstanceId };
             return InitialLoad();
         }
 
@@ -217,6 +219,13 @@ namespace Welririx.UI.Web
         public Result LoadLocalString(ref string text, string key)
         {
             text = GetLocalString(key);
+            return Result.Success;
+        }
+
+        /// <summary>Loads a local string and puts the arguments into its {0}, {1}...</summary>
+        public Result LoadLocalString(ref string text, string key, string[] args)
+        {
+            text = args.Length == 0 ? GetLocalString(key) : string.Format(GetLocalString(key), args);
             return Result.Success;
         }
 

@@ -108,6 +108,14 @@ namespace Welririx.UI.Web.Controls
         public string Tab { get; private set; }
     }
 
+    /// <summary>Tells the page to collapse (or expand) one of its group boxes.</summary>
+    public class CmdCollapseGroupBox
+    {
+        public CmdCollapseGroupBox(string groupBox, bool collapse) { GroupBox = groupBox; Collapse = collapse; }
+        public string GroupBox { get; private set; }
+        public bool Collapse { get; private set; }
+    }
+
     /// <summary>One tab of a tab pane; Method is the applet rule that fills it, called with the tab's id.</summary>
     public class TabPage : PlaceHolder, INamingContainer
     {

@@ -29,7 +29,7 @@ namespace Welririx.UI.Web.Controls
         /// <summary>The applet shown, named by ?aid=.</summary>
         public Applet Applet { get; private set; }
 
-        public void AddCommand(object command) { commands.Add(command); }
+        public Welririx.Core.Result AddCommand(object command) { commands.Add(command); return Welririx.Core.Result.Success; }
 
         public Control FindControlDeep(string id) { return Find(this, id); }
 

@@ -1,0 +1,29 @@
+<%@ Page Language="C#" Inherits="Welririx.AssetManagement.IndWaste.IndWasteServiceLineInfoViewer" %>
+<html>
+<head runat="server"><title>Service Line</title><link rel="stylesheet" href="../Site.css" /></head>
+<body>
+<form id="Form1" runat="server">
+<a href="../Default.aspx">Home</a>
+<wx:NavigationBar id="NavigationBar1" runat="server">
+  <wx:Button id="btnSave" runat="server" Text="Save" Rule="DefaultUpdateRule" />
+  <wx:Button id="btnPrevious" runat="server" Text="Previous" Rule="InfoPreviousButtonClicked" Args="0,false" />
+  <wx:Button id="btnNext" runat="server" Text="Next" Rule="InfoNextButtonClicked" Args="0,false" />
+</wx:NavigationBar>
+<wx:UCCBindOverride id="uccBindOverride1" runat="server" />
+<wx:GroupBox id="GroupBox1" runat="server" GroupingText="Service Line">
+  <p><label>Unit ID</label><wx:EditBox id="EBUnitID" runat="server" Property="IndWasteServiceLine.ID" Required="true" /></p>
+  <p><label>Description</label><wx:EditBox id="EBAssetDescription" runat="server" Property="IndWasteServiceLine.Description" Columns="50" /></p>
+  <p><label>Address</label><wx:AddressControl id="uccAddress" runat="server" Property="IndWasteServiceLine.Address" ReadOnly="true" Columns="50" /></p>
+  <p><label>Address Qualifier</label><wx:AddressControl id="AddressControl1" runat="server" Property="IndWasteServiceLine.AddressQualifier" ReadOnly="true" /></p>
+  <p><label>Main</label><wx:AssetControl id="ACSewerMain" runat="server" Property="IndWasteServiceLine.MainLine.ID" /></p>
+</wx:GroupBox>
+<wx:TabPane id="TPViewer" runat="server">
+  <wx:TabPage id="tabPage1" runat="server" Title="Location" Method="Rule_swpLocation" />
+  <wx:TabPage id="tabPage2" runat="server" Title="Structural" Method="Rule_swpStructural" />
+  <wx:TabPage id="tabPage3" runat="server" Title="Associated" Method="Rule_swpAssociated" />
+  <wx:TabPage id="tabPage4" runat="server" Title="Attachments" Method="Rule_swpAttach" />
+  <wx:TabPage id="tabPage5" runat="server" Title="Comments" Method="Rule_swpComments" />
+</wx:TabPane>
+</form>
+</body>
+</html>
