@@ -36,3 +36,10 @@ namespace Welririx.Search { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Controls.Grd { class NamespaceMarker { } }
 namespace AssetManagement { class NamespaceMarker { } }
 namespace AssetManagement.BusinessRuleApplication { class NamespaceMarker { } }
+namespace Welririx.Core.DBaccess { class NamespaceMarker { } }
+namespace Welririx.Core.DBGateway { class NamespaceMarker { } }
+namespace Welririx.Core.DALInterfaces { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Data { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Command { class NamespaceMarker { } }
+namespace Welririx.UI.Web.Context { class NamespaceMarker { } }
+namespace Welririx.Lookup { class NamespaceMarker { } }
