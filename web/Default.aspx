@@ -15,6 +15,8 @@
 <ul>
   <li><a id="CreateIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteManholeApplet">Create a manhole</a></li>
   <li><a id="LookupIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteManhole">Look up manholes</a></li>
+  <li><a id="CreateInspIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWMHCreateServiceInspApplet">Create a manhole service inspection</a></li>
+  <li><a id="LookupInspIWMH" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWMHLookupServiceInspApplet">Look up manhole service inspections</a></li>
 </ul>
 <!-- /IWMH -->
 

@@ -17,3 +17,14 @@ namespace Welririx.UI.Web.Applets { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Collections { class NamespaceMarker { } }
 namespace Welririx.ServiceInspection { class NamespaceMarker { } }
 namespace Welririx.Security.Authentication { class NamespaceMarker { } }
+namespace Welririx.Address { class NamespaceMarker { } }
+namespace Welririx.Core.Base { class NamespaceMarker { } }
+namespace Welririx.Core.Search { class NamespaceMarker { } }
+namespace Welririx.Core.Validation { class NamespaceMarker { } }
+namespace Welririx.Core.Web { class NamespaceMarker { } }
+namespace Welririx.UI.Base.Navigator { class NamespaceMarker { } }
+namespace Welririx.UI.Base.Navigator.Controls { class NamespaceMarker { } }
+namespace Welririx.UI.Base.UserInterface { class NamespaceMarker { } }
+namespace Welririx.UI.Base.Viewer { class NamespaceMarker { } }
+namespace Welririx.UI.Layout { class NamespaceMarker { } }
+namespace Welririx.UI.Validation { class NamespaceMarker { } }
