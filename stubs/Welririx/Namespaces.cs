@@ -43,3 +43,14 @@ namespace Welririx.UI.Web.Data { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Command { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Context { class NamespaceMarker { } }
 namespace Welririx.Lookup { class NamespaceMarker { } }
+namespace Welririx.Address { class NamespaceMarker { } }
+namespace Welririx.Core.Base { class NamespaceMarker { } }
+namespace Welririx.Core.Search { class NamespaceMarker { } }
+namespace Welririx.Core.Validation { class NamespaceMarker { } }
+namespace Welririx.Core.Web { class NamespaceMarker { } }
+namespace Welririx.UI.Base.Navigator { class NamespaceMarker { } }
+namespace Welririx.UI.Base.Navigator.Controls { class NamespaceMarker { } }
+namespace Welririx.UI.Base.UserInterface { class NamespaceMarker { } }
+namespace Welririx.UI.Base.Viewer { class NamespaceMarker { } }
+namespace Welririx.UI.Layout { class NamespaceMarker { } }
+namespace Welririx.UI.Validation { class NamespaceMarker { } }
