@@ -39,6 +39,8 @@
 <ul>
   <li><a id="CreateIWMS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteMiscellaneousApplet">Create a miscellaneous asset</a></li>
   <li><a id="LookupIWMS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteMiscellaneous">Look up miscellaneous assets</a></li>
+  <li><a id="CreateInspIWMS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWMSCreateServiceInspApplet">Create a miscellaneous asset service inspection</a></li>
+  <li><a id="LookupInspIWMS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWMSLookupServiceInspApplet">Look up miscellaneous asset service inspections</a></li>
 </ul>
 <!-- /IWMS -->
 

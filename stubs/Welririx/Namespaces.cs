@@ -43,3 +43,7 @@ namespace Welririx.UI.Web.Data { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Command { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Context { class NamespaceMarker { } }
 namespace Welririx.Lookup { class NamespaceMarker { } }
+namespace Welririx.Common.Reporting { class NamespaceMarker { } }
+namespace Welririx.Dynamics { class NamespaceMarker { } }
+namespace Welririx.Reporting { class NamespaceMarker { } }
+namespace Welririx.Core.Reporting { class NamespaceMarker { } }

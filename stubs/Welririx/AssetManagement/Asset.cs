@@ -92,3 +92,12 @@ namespace Welririx.AssetManagement
         }
     }
 }
+
+namespace Welririx.AssetManagement.Business
+{
+    /// <summary>The asset types, by their numbers, as the inspection applets name them.</summary>
+    public enum AssetType
+    {
+        IndWasteMiscellaneous = 83,
+    }
+}
