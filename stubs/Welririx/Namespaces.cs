@@ -54,7 +54,6 @@ namespace Welririx.UI.Base.UserInterface { class NamespaceMarker { } }
 namespace Welririx.UI.Base.Viewer { class NamespaceMarker { } }
 namespace Welririx.UI.Layout { class NamespaceMarker { } }
 namespace Welririx.UI.Validation { class NamespaceMarker { } }
-namespace Welririx.AssetManagement.Business { class NamespaceMarker { } }
 namespace Welririx.Common.Reporting { class NamespaceMarker { } }
 namespace Welririx.Core.Reporting { class NamespaceMarker { } }
 namespace Welririx.Core.SearchResult { class NamespaceMarker { } }
