@@ -31,6 +31,8 @@
 <ul>
   <li><a id="CreateIWMN" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteMainApplet">Create a main</a></li>
   <li><a id="LookupIWMN" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteMain">Look up mains</a></li>
+  <li><a id="CreateInspIWMN" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWMNCreateServiceInspApplet">Create a main service inspection</a></li>
+  <li><a id="LookupInspIWMN" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWMNLookupServiceInspApplet">Look up main service inspections</a></li>
 </ul>
 <!-- /IWMN -->
 
