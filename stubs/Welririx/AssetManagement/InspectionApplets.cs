@@ -199,9 +199,13 @@ namespace Welririx.AssetManagement
         public Result SaveRule()
         {
             if (!TypeChosen()) return Result.Failure;
-            AssetReference asset = new AssetReference();
-            asset.AssetType.AssetType = Type.AssetType;
-            asset.ID = Insp.AssetID;
+            AssetReference asset = AssetReference.ByKey(Insp.AssetKey);
+            if (asset == null || asset.ID != Insp.AssetID || asset.AssetType.AssetType != Type.AssetType)
+            {
+                asset = new AssetReference();
+                asset.AssetType.AssetType = Type.AssetType;
+                asset.ID = Insp.AssetID;
+            }
             if (asset.AssetKey == 0)
             {
                 SetValidationMessage("ACAsset", GetLocalString("AssetNotFound"));
