@@ -365,10 +365,11 @@ namespace Welririx.AssetManagement
             return r;
         }
 
-        /// <summary>Saves the inspection's changes.</summary>
+        /// <summary>Saves the inspection's changes and shows it again as saved.</summary>
         public virtual Result DefaultUpdateRule()
         {
             Result r = Insp.Update();
+            if (r.IsSuccess) r += InitView(Insp.InspectionNumber);
             if (r.IsSuccess) OpenMessageBox(GetLocalString("SuccessUpdated"));
             return r;
         }

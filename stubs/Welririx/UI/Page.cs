@@ -121,7 +121,8 @@ namespace Welririx.UI.Web.Controls
             if (Applet == null) return;
             string next = AppletHost.NextUrl;
             AppletHost.NextUrl = null;
-            if (next != null && !string.Equals(next, AppRelativeVirtualPath + "?aid=" + Applet.InstanceId, StringComparison.OrdinalIgnoreCase) && Applet.MessageBoxes.Count == 0 && Applet.ValidationMessages.Count == 0)
+            if (string.Equals(next, AppRelativeVirtualPath + "?aid=" + Applet.InstanceId, StringComparison.OrdinalIgnoreCase)) next = null;
+            if (next != null && Applet.MessageBoxes.Count == 0 && Applet.ValidationMessages.Count == 0)
             {
                 Response.Redirect(next, false);
                 Context.ApplicationInstance.CompleteRequest();
