@@ -55,6 +55,8 @@
 <ul>
   <li><a id="CreateIWSL" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteServiceLineApplet">Create a service line</a></li>
   <li><a id="LookupIWSL" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteServiceLine">Look up service lines</a></li>
+  <li><a id="CreateInspIWSL" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWSLCreateServiceInspApplet">Create a service line service inspection</a></li>
+  <li><a id="LookupInspIWSL" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWSLLookupServiceInspApplet">Look up service line service inspections</a></li>
 </ul>
 <!-- /IWSL -->
 

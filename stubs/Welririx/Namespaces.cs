@@ -43,3 +43,7 @@ namespace Welririx.UI.Web.Data { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Command { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Context { class NamespaceMarker { } }
 namespace Welririx.Lookup { class NamespaceMarker { } }
+namespace Welririx.Infield { class NamespaceMarker { } }
+namespace Welririx.Maintenance { class NamespaceMarker { } }
+namespace Welririx.Logging { class NamespaceMarker { } }
+namespace Welririx.EventNotification.DataObjects { class NamespaceMarker { } }

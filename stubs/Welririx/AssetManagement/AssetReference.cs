@@ -25,6 +25,12 @@ namespace Welririx.AssetManagement
         internal string Table { get { return Row == null ? null : ((string)Store.Get(Row, "Moniker")).Split('.').Last(); } }
     }
 
+    /// <summary>The numbers of the asset types, by name.</summary>
+    public static class AssetTypeID
+    {
+        public enum Values { IndWasteServiceLine = 85 }
+    }
+
     /// <summary>An asset of a given type, by key; setting its ID finds its key.</summary>
     public partial class AssetReference
     {
