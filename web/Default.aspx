@@ -23,6 +23,8 @@
 <ul>
   <li><a id="CreateIWLS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteLiftStationApplet">Create a lift station</a></li>
   <li><a id="LookupIWLS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteLiftStation">Look up lift stations</a></li>
+  <li><a id="CreateInspIWLS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWLSCreateServiceInspApplet">Create a lift station service inspection</a></li>
+  <li><a id="LookupInspIWLS" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWLSLookupServiceInspApplet">Look up lift station service inspections</a></li>
 </ul>
 <!-- /IWLS -->
 

@@ -43,3 +43,4 @@ namespace Welririx.UI.Web.Data { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Command { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Context { class NamespaceMarker { } }
 namespace Welririx.Lookup { class NamespaceMarker { } }
+namespace Welririx.Core.SearchResult { class NamespaceMarker { } }

@@ -8,6 +8,8 @@
   <wx:Button id="btnSave" runat="server" Text="Save" Rule="DefaultUpdateRule" />
   <wx:Button id="btnPrevious" runat="server" Text="Previous" Rule="InfoPreviousButtonClicked" Args="0,false" />
   <wx:Button id="btnNext" runat="server" Text="Next" Rule="InfoNextButtonClicked" Args="0,false" />
+  <wx:Button id="btnCreateInsp" runat="server" Text="Create Service Inspection" Rule="CreateServiceInspection" />
+  <wx:Button id="btnCreateCompInsp" runat="server" Text="Create Component Inspection" Rule="CreateComponentInspection" />
 </wx:NavigationBar>
 <wx:UCCBindOverride id="uccBindOverride1" runat="server" />
 <wx:GroupBox id="GroupBox1" runat="server" GroupingText="Lift Station">

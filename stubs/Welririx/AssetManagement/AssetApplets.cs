@@ -101,6 +101,9 @@ namespace Welririx.AssetManagement
 
         /// <summary>Opens the applet that creates a service inspection of this asset.</summary>
         public Result CreateServiceInspection() { return CallChildApplet(m_APP_CREATESERVINSP, null, m_AssetKey); }
+
+        /// <summary>Opens the applet that creates a component inspection of this asset.</summary>
+        public Result CreateComponentInspection() { return CallChildApplet(m_APP_CREATECOMPINSP, null, m_AssetKey); }
     }
 
     /// <summary>Looks assets up: the criteria are the asset component's bound properties, the results fill gdSearch.</summary>

@@ -9,8 +9,12 @@ namespace Welririx.Core.Business
     using Welririx.Common.Utility;
     using Welririx.Core.Data;
 
-    /// <summary>Any business component.</summary>
-    public interface IComponent { }
+    /// <summary>Any business component: loaded by its key, deleted.</summary>
+    public interface IComponent
+    {
+        Result LoadByKey();
+        Result Delete();
+    }
 
     /// <summary>The child components of a component, held with it in memory: Add and Remove change the list only.</summary>
     public class ComponentCollection : IEnumerable
