@@ -47,6 +47,8 @@
 <ul>
   <li><a id="CreateIWND" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IndWasteNodeApplet">Create a node</a></li>
   <li><a id="LookupIWND" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.LookupIndWasteNode">Look up nodes</a></li>
+  <li><a id="CreateInspIWND" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWNDCreateServiceInspApplet">Create a node service inspection</a></li>
+  <li><a id="LookupInspIWND" href="Applet.axd?moniker=Welririx.AssetManagement.IndWaste.IWNDLookupServiceInspApplet">Look up node service inspections</a></li>
 </ul>
 <!-- /IWND -->
 

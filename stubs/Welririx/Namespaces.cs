@@ -43,3 +43,7 @@ namespace Welririx.UI.Web.Data { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Command { class NamespaceMarker { } }
 namespace Welririx.UI.Web.Context { class NamespaceMarker { } }
 namespace Welririx.Lookup { class NamespaceMarker { } }
+namespace Welririx.ePathway { class NamespaceMarker { } }
+namespace Welririx.Exceptions { class NamespaceMarker { } }
+namespace Welririx.Utils { class NamespaceMarker { } }
+namespace Welririx.UI.Web.State { class NamespaceMarker { } }

@@ -8,7 +8,7 @@
   <wx:Button id="button1" runat="server" Text="Save" Rule="DefaultUpdateRule" />
   <wx:Button id="button2" runat="server" Text="Previous" Rule="InfoPreviousButtonClicked" Args="0,false" />
   <wx:Button id="button3" runat="server" Text="Next" Rule="InfoNextButtonClicked" Args="0,false" />
-  <wx:Button id="button4" runat="server" Text="Create Service Inspection" Rule="CreateServiceInspection" Visible="false" />
+  <wx:Button id="button4" runat="server" Text="Create Service Inspection" Rule="CreateServiceInspection" />
 </wx:NavigationBar>
 <wx:UCCBindOverride id="uccBindOverride1" runat="server" />
 <wx:GroupBox id="GroupBox1" runat="server" GroupingText="Node">
