@@ -327,8 +327,7 @@ namespace Welririx.AssetManagement
                 g.SetCellData(row, "gcIndex", h.IndexDescription);
                 g.SetCellData(row, "gcValue", h.Value);
             }
-            details = BusinessComponent.FindAll(Inspections.Sibling(this, "ServiceInspectionDetail"), "InspectionNumber", Insp.InspectionNumber).Cast<ServiceInspectionDetail>().ToList();
-            ObservationEntry.ShowDetails(this, details);
+            ShowDetails();
             observations = BusinessComponent.FindAll(Inspections.Sibling(this, "ServiceInspectionObservation"), "InspectionNumber", Insp.InspectionNumber).Cast<ServiceInspectionObservation>().ToList();
             ObservationEntry.Show(this, "gdObservations", observations);
             GridState safety = GridState.Of(this, "gdSafetyMessage");
@@ -379,14 +378,27 @@ namespace Welririx.AssetManagement
         public Result OpenObservation(object index) { return CallChildApplet(Inspections.Sibling(this, "ServiceObsDetailPopApplet"), null, observations[Converter.CastToInt(index)]); }
         public Result OpenDetail(object index) { return CallChildApplet(Inspections.Sibling(this, "ServiceDetailPopApplet"), null, details[Converter.CastToInt(index)]); }
 
+        void ShowDetails()
+        {
+            details = BusinessComponent.FindAll(Inspections.Sibling(this, "ServiceInspectionDetail"), "InspectionNumber", Insp.InspectionNumber).Cast<ServiceInspectionDetail>().ToList();
+            ObservationEntry.ShowDetails(this, details);
+        }
+
         /// <summary>A detail value entered in the detail entry window: saved with the inspection.</summary>
         public Result SetDetail(object detail)
         {
             ServiceInspectionDetail d = (ServiceInspectionDetail)detail;
             ServiceInspectionDetail saved = details.FirstOrDefault(x => x.DetailKey == d.DetailKey);
-            if (saved != null) { saved.Value = d.Value; return saved.Update(); }
-            d.InspectionNumber = Insp.InspectionNumber;
-            return d.Add();
+            Result r;
+            if (saved != null) { saved.Value = d.Value; r = saved.Update(); }
+            else
+            {
+                ServiceInspectionDetail added = (ServiceInspectionDetail)Monikers.Create(d.GetType().FullName);
+                added.InspectionNumber = Insp.InspectionNumber; added.DetailKey = d.DetailKey; added.Description = d.Description; added.Value = d.Value;
+                r = added.Add();
+            }
+            ShowDetails();
+            return r;
         }
 
         /// <summary>Fills the resource usage grid with what the inspection used.</summary>

@@ -28,8 +28,11 @@ namespace Welririx.AssetManagement
 
         public override Result InitView() { return InitView(null); }
 
+        object openedWith;
+
         public override Result InitView(object key)
         {
+            openedWith = key;
             if (!(key is BusinessComponent)) m_ParentKey = Converter.CastToInt(key);
             SetViewTabTitle(GetType().Name);
             Result r = Fill(key);
@@ -107,8 +110,8 @@ namespace Welririx.AssetManagement
             if (!string.IsNullOrEmpty(moniker)) AddAction(title, () => CallChildApplet(moniker, null, key));
         }
 
-        /// <summary>Fills the window again for the key it was opened with, and shows it.</summary>
-        public Result Reopen() { return InitView(m_ParentKey); }
+        /// <summary>Fills the window again for the key (or record) it was opened with, and shows it.</summary>
+        public Result Reopen() { return InitView(openedWith); }
 
         public Result RunAction(object index) { return actions[Converter.CastToInt(index)].Value(); }
 
