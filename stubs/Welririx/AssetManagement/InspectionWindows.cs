@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement
         {
             openedWith = key;
             if (!(key is BusinessComponent)) m_ParentKey = Converter.CastToInt(key);
-            SetViewTabTitle(GetType().Name);
+            SetViewTabTitle(System.Text.RegularExpressions.Regex.Replace(GetType().Name.Substring(4).Replace("Applet", ""), @"\B([A-Z])", " $1"));
             Result r = Fill(key);
             return r + OpenWindow(WindowUrl, Width, Height);
         }
