@@ -9,14 +9,6 @@ namespace IndWaste.Tests
 {
     public class BackflowInspectionTests : Site
     {
-        static GridState Grid(Applet a, string id) { return (GridState)a.GetControlValue(id); }
-
-        /// <summary>The row of a window's list whose cell reads text.</summary>
-        static int Row(Applet a, string grid, string text)
-        {
-            return Grid(a, grid).Rows.FindIndex(r => r.Cells.Values.Any(v => Equals(v, text)));
-        }
-
         /// <summary>Creates BF-100 and, from its info viewer, an annual inspection with a detail and an observation.</summary>
         Applet CreateInspection()
         {

@@ -9,10 +9,6 @@ namespace IndWaste.Tests
 {
     public class LiftStationInspectionTests : Site
     {
-        static GridState Grid(Applet a, string id) { return (GridState)a.GetControlValue(id); }
-        static int Row(Applet a, string grid, string text) { return Grid(a, grid).Rows.FindIndex(r => r.Cells.Values.Any(v => Equals(v, text))); }
-        static void Pick(Applet insp, string search, string text) { Rule(insp, search); Applet s = Opened(); Rule(s, "OpenRow", Row(s, "gdList", text)); }
-
         /// <summary>From LS-100's info viewer (LS-100 has a check valve): a wet well inspection, saved.</summary>
         Applet CreateInspection(string rule = "CreateServiceInspection")
         {

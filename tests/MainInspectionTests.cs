@@ -22,9 +22,6 @@ namespace IndWaste.Tests
             main = m.AssetKey;
         }
 
-        static GridState Grid(Applet a, string id) { return (GridState)a.GetControlValue(id); }
-        static int Row(Applet a, string grid, string text) { return Grid(a, grid).Rows.FindIndex(r => r.Cells.Values.Any(v => Equals(v, text))); }
-        static Applet Pick(Applet a, string rule, string text) { Rule(a, rule); Applet w = Opened(); Rule(w, "OpenRow", Row(w, "gdList", text)); return w; }
 
         /// <summary>From the main's info viewer: a condition inspection, a detail and a positioned observation, saved.</summary>
         Applet CreateInspection(string button = "CreateServiceInspection")

@@ -8,9 +8,6 @@ namespace IndWaste.Tests
 {
     public class ManholeInspectionTests : Site
     {
-        static GridState Grid(Applet a, string id) { return (GridState)a.GetControlValue(id); }
-        static int Row(Applet a, string grid, string text) { return Grid(a, grid).Rows.FindIndex(r => r.Cells.Values.Any(v => Equals(v, text))); }
-
         /// <summary>Clicks the row that reads text; answers the applet opened.</summary>
         static Applet Pick(Applet window, string grid, string rule, string text)
         {

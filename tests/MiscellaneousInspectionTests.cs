@@ -8,10 +8,6 @@ namespace IndWaste.Tests
 {
     public class MiscellaneousInspectionTests : Site
     {
-        static GridState Grid(Applet a, string id) { return (GridState)a.GetControlValue(id); }
-
-        static int Row(Applet a, string grid, string text) { return Grid(a, grid).Rows.FindIndex(r => r.Cells.ContainsValue(text)); }
-
         /// <summary>MS-100 and, from its info viewer, an annual inspection with a detail and an observation.</summary>
         Applet CreateInspection()
         {

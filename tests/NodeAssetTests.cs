@@ -26,7 +26,6 @@ namespace IndWaste.Tests
             return Opened();
         }
 
-        static GridState Grid(Applet applet, string id) { return (GridState)applet.GetControlValue(id); }
 
         [Fact]
         public void CreatedNodeIsStoredAndTheStatusLeadsToItsInfoViewer()

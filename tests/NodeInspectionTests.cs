@@ -8,19 +8,6 @@ namespace IndWaste.Tests
 {
     public class NodeInspectionTests : Site
     {
-        static GridState Grid(Applet a, string id) { return (GridState)a.GetControlValue(id); }
-
-        static int Row(Applet a, string grid, string text) { return Grid(a, grid).Rows.FindIndex(r => r.Cells.Values.Any(v => Equals(v, text))); }
-
-        // Opens a window by a rule and clicks its list's row reading text.
-        static Applet Pick(Applet from, string rule, string text)
-        {
-            Rule(from, rule);
-            Applet w = Opened();
-            Rule(w, "OpenRow", Row(w, "gdList", text));
-            return w;
-        }
-
         // Creates ND-100 and, from its info viewer, a routine inspection with a detail and an observation.
         Applet CreateInspection()
         {

@@ -9,11 +9,6 @@ namespace IndWaste.Tests
 {
     public class ServiceLineInspectionTests : Site
     {
-        static GridState Grid(Applet a, string id) { return (GridState)a.GetControlValue(id); }
-        static int Row(Applet a, string grid, string text) { return Grid(a, grid).Rows.FindIndex(r => r.Cells.Values.Any(v => Equals(v, text))); }
-
-        static void Pick(Applet a, string search, string text) { Rule(a, search); Rule(Opened(), "OpenRow", Row(Opened(), "gdList", text)); }
-
         static Applet Viewer()
         {
             var line = new IndWasteServiceLine { ID = "SL-200", AssetType = 85 };

@@ -3,6 +3,7 @@ using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -36,6 +37,23 @@ namespace IndWaste.Tests
             Applet applet = AppletHost.Get(int.Parse(AppletHost.NextUrl.Split('=').Last()));
             applet.Load();
             return applet;
+        }
+
+        protected static GridState Grid(Applet applet, string id) { return (GridState)applet.GetControlValue(id); }
+
+        /// <summary>The row of a grid whose cell reads text; -1 when none.</summary>
+        protected static int Row(Applet applet, string grid, string text)
+        {
+            return Grid(applet, grid).Rows.FindIndex(r => r.Cells.Values.Any(v => Equals(v, text)));
+        }
+
+        /// <summary>Opens a window by a rule and clicks the row of its list that reads text; answers the window.</summary>
+        protected static Applet Pick(Applet from, string rule, string text)
+        {
+            Rule(from, rule);
+            Applet window = Opened();
+            Rule(window, "OpenRow", Row(window, "gdList", text));
+            return window;
         }
 
         protected static Result Rule(Applet applet, string rule, params object[] args)
