@@ -138,5 +138,28 @@ namespace IndWaste.Tests
             Assert.True(Rule(viewer, "InfoNextButtonClicked", 0, false).IsSuccess);
             Assert.Equal("In", InOutRow(viewer).Cells["gcInOut"]);
         }
+
+        [Fact]
+        public void InOutMainsGridOfThePageShowsNoMainsForAManholeWithout()
+        {
+            Create("MHA", "North");
+            Create("MHB", "North");
+            Create("MHC", "North");
+            IndWasteMain main = new IndWasteMain { ID = "MHA", ParallelLineNumber = "1" };
+            main.UnitIDAsset.AssetKey = 1;
+            main.UnitID2Asset.AssetKey = 3;
+            main.AddAsset();
+
+            Applet viewer = Open(NS + "IndWasteManholeInfoViewerApplet", 1);
+            viewer.Page.Controls.Add(new Grid { ID = "gdInOutMains" }); // the grid control of the In/Out Mains tab
+            viewer.VContext.SourceID = "TPViewer";
+            Rule(viewer, "Rule_swpInOutMains", "tabPage4");
+            Assert.Equal("Out", InOutRow(viewer).Cells["gcInOut"]);
+            Rule(viewer, "InfoNextButtonClicked", 0, false);
+            Assert.Equal("MHB", viewer.GetBoundValue(Asset + ".ID"));
+            Assert.Empty(((GridState)viewer.GetControlValue("gdInOutMains")).Rows);
+            Rule(viewer, "InfoPreviousButtonClicked", 0, false);
+            Assert.Equal("Out", InOutRow(viewer).Cells["gcInOut"]);
+        }
     }
 }

@@ -123,7 +123,7 @@ namespace Welririx.UI.Web
         /// <summary>The page the applet is shown in; outside a request, a page of its own.</summary>
         public Controls.Page Page
         {
-            get { return view ?? (view = new Controls.Page()); }
+            get { return view ?? (view = new Controls.Page { Applet = this }); }
             set { view = value; }
         }
 
@@ -228,8 +228,13 @@ namespace Welririx.UI.Web
         public void SetControlValue(string name, object value) { controlValues[name] = value; }
         public string GetDecoratedName(string name) { return name; }
 
-        /// <summary>The control of the applet's page with this id, or null.</summary>
-        public System.Web.UI.Control FindControl(string id) { return view == null ? null : view.FindControlDeep(id); }
+        /// <summary>The control of the applet's page with this id, or null; a grid found is emptied for the rule to fill.</summary>
+        public System.Web.UI.Control FindControl(string id)
+        {
+            System.Web.UI.Control c = view == null ? null : view.FindControlDeep(id);
+            if (c is Controls.Grid) ((Controls.Grid)c).ClearData();
+            return c;
+        }
 
         public string GetLocalString(string key)
         {

@@ -81,7 +81,6 @@ namespace Welririx.UI.Web.Controls
 
         GridState State { get { return GridState.Of(((Page)Page).Applet, ID); } }
 
-        bool filled;
         protected override void OnLoad(System.EventArgs e)
         {
             base.OnLoad(e);
@@ -113,12 +112,7 @@ namespace Welririx.UI.Web.Controls
 
         public void ClearData() { State.ClearData(); }
 
-        /// <summary>Adds a row; the rows a request adds through the control replace those it showed before.</summary>
-        public string AddRow(object key)
-        {
-            if (!filled) { State.ClearData(); filled = true; }
-            return State.AddRow(key);
-        }
+        public string AddRow(object key) { return State.AddRow(key); }
         public Result SetCellData(string row, string column, object value) { return State.SetCellData(row, column, value); }
 
         public void RaisePostBackEvent(string key)

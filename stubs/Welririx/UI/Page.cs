@@ -27,7 +27,7 @@ namespace Welririx.UI.Web.Controls
         readonly List<object> commands = new List<object>();
 
         /// <summary>The applet shown, named by ?aid=.</summary>
-        public Applet Applet { get; private set; }
+        public Applet Applet { get; internal set; }
 
         public Welririx.Core.Result AddCommand(object command) { commands.Add(command); return Welririx.Core.Result.Success; }
 
