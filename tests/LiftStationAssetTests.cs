@@ -27,9 +27,10 @@ namespace IndWaste.Tests
             return Opened();
         }
 
-        static void Link(int assetKey, string code)
+        /// <summary>Adds a component row to the components grid's collection, as the grid's Add does.</summary>
+        static void AddRow(Applet applet, string code)
         {
-            new IWLSLinkComponent { AssetKey = assetKey, ComponentTypeCode = code }.Add();
+            ((ComponentCollection)applet.GetBoundValue(Asset + ".IWLSLinkComponents")).Add(new IWLSLinkComponent { ComponentTypeCode = code });
         }
 
         static void DeleteRow(Applet applet, string code)
@@ -134,22 +135,20 @@ namespace IndWaste.Tests
         }
 
         [Fact]
-        public void ComponentsDeletedFromTheGridLeaveTheAsset()
+        public void ComponentsAddedOnTheAddPageOrTheViewerAreSavedAndThoseDeletedFromTheGridGo()
         {
-            Create("LS-100", "North");
-            Link(1, "PUMP");
-            Link(1, "VALVE");
-            Applet viewer = Open(NS + "IndWasteLiftStationInfoViewerApplet", 1);
-            Assert.Equal(new[] { "PUMP", "VALVE" }, Codes(viewer));
-            DeleteRow(viewer, "PUMP");
-            Assert.Equal(new[] { "VALVE" }, Codes(viewer));
-            Assert.Equal("VALVE", Assert.Single(Store.Table("IWLSLinkComponent"))["ComponentTypeCode"]);
-
             Applet create = Open(NS + "IndWasteLiftStationApplet");
-            var links = (ComponentCollection)create.GetBoundValue(Asset + ".IWLSLinkComponents");
-            links.Add(new IWLSLinkComponent { ComponentTypeCode = "PUMP" });
-            DeleteRow(create, "PUMP");
-            Assert.Empty(Codes(create));
+            create.SetBoundValue(Asset + ".ID", "LS-100");
+            Rule(create, "OnNextFromCreateAsset");
+            foreach (string code in new[] { "PUMP", "MOTOR", "FLOAT" }) AddRow(create, code);
+            DeleteRow(create, "FLOAT");
+            Rule(create, "FinishRule");
+            Applet viewer = Open(NS + "IndWasteLiftStationInfoViewerApplet", 1);
+            Assert.Equal(new[] { "PUMP", "MOTOR" }, Codes(viewer));
+            DeleteRow(viewer, "MOTOR");
+            AddRow(viewer, "VALVE");
+            Assert.True(Rule(viewer, "DefaultUpdateRule").IsSuccess);
+            Assert.Equal(new[] { "PUMP", "VALVE" }, Codes(Open(NS + "IndWasteLiftStationInfoViewerApplet", 1)));
         }
     }
 }

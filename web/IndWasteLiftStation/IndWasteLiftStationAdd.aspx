@@ -16,7 +16,8 @@
   <p><label>Installed Date</label><wx:EditBox id="EBInstalledDate" runat="server" Property="IndWasteLiftStation.InstalledDate" /></p>
 </wx:GroupBox>
 <wx:GroupBox id="GBComponents" runat="server" GroupingText="Components">
-  <wx:Grid id="gdComponents" runat="server" Bind="IndWasteLiftStation.IWLSLinkComponents" KeyField="ComponentType.Code" DeleteRule="DeleteGridData">
+  <wx:Grid id="gdComponents" runat="server" Bind="IndWasteLiftStation.IWLSLinkComponents" KeyField="ComponentType.Code" DeleteRule="DeleteGridData"
+    AddComponent="Welririx.AssetManagement.IndWaste.IWLSLinkComponent" Choices="Welririx.AssetManagement.IndWaste.IWLSComponentType">
     <wx:GridColumn id="gcComponentType" runat="server" Header="Component Type" Field="ComponentType.Code" />
   </wx:Grid>
 </wx:GroupBox>

@@ -70,9 +70,10 @@ namespace Welririx.AssetManagement
 
         protected bool IsDuplicateID(object asset) { return ((Asset)asset).IsDuplicateID(); }
 
-        /// <summary>Saves the asset.</summary>
+        /// <summary>Saves the asset with the changes to its collections.</summary>
         public virtual Result DefaultUpdateRule()
         {
+            Asset.ProcessCollectionsRecursively = true;
             Result r = Asset.Update();
             if (r.IsSuccess) OpenMessageBox(GetLocalString("SuccessUpdated"));
             return r;

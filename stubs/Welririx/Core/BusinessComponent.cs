@@ -16,15 +16,36 @@ namespace Welririx.Core.Business
         Result Delete();
     }
 
-    /// <summary>The child components of a component, held with it in memory: Add and Remove change the list only.</summary>
+    /// <summary>The child components of a component, held with it in memory: Add and Remove change the list only, until the parent saves it.</summary>
     public class ComponentCollection : IEnumerable
     {
         readonly List<IComponent> items = new List<IComponent>();
+        readonly List<IComponent> removed = new List<IComponent>();
 
         public int Count { get { return items.Count; } }
         public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
         public Result Add(IComponent component) { items.Add(component); return Result.Success; }
-        public Result Remove(IComponent component) { return items.Remove(component) ? Result.Success : Result.NoDataFound; }
+
+        public Result Remove(IComponent component)
+        {
+            if (!items.Remove(component)) return Result.NoDataFound;
+            removed.Add(component);
+            return Result.Success;
+        }
+
+        /// <summary>Stores the changes: removed components that were stored are deleted (one deleted already stays so), new ones (key 0) added with the parent's key.</summary>
+        internal Result Save(string parentKeyName, int parentKey)
+        {
+            foreach (BusinessComponent c in removed.OfType<BusinessComponent>().Where(x => x.KeyValue != 0)) c.Delete();
+            removed.Clear();
+            Result result = Result.Success;
+            foreach (BusinessComponent c in items.OfType<BusinessComponent>().Where(x => x.KeyValue == 0))
+            {
+                c.GetType().GetProperty(parentKeyName).SetValue(c, parentKey, null);
+                result += c.Add();
+            }
+            return result;
+        }
     }
     /// <summary>Any business object of the platform.</summary>
     public abstract class BusinessObject { }
@@ -41,7 +62,7 @@ namespace Welririx.Core.Business
         /// <summary>The column that holds the component's key.</summary>
         protected virtual string KeyName { get { return "Key"; } }
 
-        protected int KeyValue
+        protected internal int KeyValue
         {
             get { return Converter.CastToInt(GetType().GetProperty(KeyName).GetValue(this, null)); }
             set { GetType().GetProperty(KeyName).SetValue(this, value, null); }
@@ -95,7 +116,7 @@ namespace Welririx.Core.Business
 
         public virtual Result Load() { return LoadByKey(); }
 
-        /// <summary>Adds the component as a new row with the next key.</summary>
+        /// <summary>Adds the component as a new row with the next key (and its collections, see SaveCollections).</summary>
         public virtual Result Add()
         {
             lock (Store.Table(Table))
@@ -103,7 +124,17 @@ namespace Welririx.Core.Business
                 KeyValue = NewKey();
                 Store.Table(Table).Add(Row());
             }
-            return Result.Success;
+            return SaveCollections();
+        }
+
+        /// <summary>When ProcessCollectionsRecursively, saves the component's ComponentCollection properties with it.</summary>
+        Result SaveCollections()
+        {
+            Result result = Result.Success;
+            if (ProcessCollectionsRecursively)
+                foreach (PropertyInfo p in GetType().GetProperties().Where(x => x.PropertyType == typeof(ComponentCollection)))
+                    result += ((ComponentCollection)p.GetValue(this, null)).Save(KeyName, KeyValue);
+            return result;
         }
 
         protected virtual int NewKey() { return Store.NextKey(Table, KeyName); }
@@ -115,7 +146,7 @@ namespace Welririx.Core.Business
             int i = rows.FindIndex(r => Store.Same(Store.Get(r, KeyName), key));
             if (i < 0) return Result.NoDataFound;
             rows[i] = Row();
-            return Result.Success;
+            return SaveCollections();
         }
 
         public virtual Result Delete()

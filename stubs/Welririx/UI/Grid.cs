@@ -8,6 +8,7 @@ namespace Welririx.UI.Web.Controls
     using System.Web.UI;
     using Welririx.Common.Utility;
     using Welririx.Core;
+    using Welririx.Core.Business;
     using Welririx.UI.Web;
 
     public class GridRow
@@ -78,6 +79,10 @@ namespace Welririx.UI.Web.Controls
         public string KeyField { get; set; }
         /// <summary>The applet rule that a row's Delete link runs, the row's key put in the grid state's DeletedKeys.</summary>
         public string DeleteRule { get; set; }
+        /// <summary>For a bound grid, the moniker of the component its Add puts in the collection, its KeyField set to the code chosen.</summary>
+        public string AddComponent { get; set; }
+        /// <summary>The moniker of the components (with Code and Description) that Add chooses from.</summary>
+        public string Choices { get; set; }
 
         GridState State { get { return GridState.Of(((Page)Page).Applet, ID); } }
 
@@ -123,6 +128,15 @@ namespace Welririx.UI.Web.Controls
 
         public void RaisePostBackEvent(string key)
         {
+            if (AddComponent != null && key == "add")
+            {
+                object item = Monikers.Create(AddComponent);
+                int dot = KeyField.LastIndexOf('.');
+                object target = dot < 0 ? item : Read(item, KeyField.Substring(0, dot));
+                target.GetType().GetProperty(KeyField.Substring(dot + 1)).SetValue(target, Page.Request.Form[UniqueID + "$choice"], null);
+                ((ComponentCollection)((Page)Page).Applet.GetComponentProperty(Bind)).Add((IComponent)item);
+                return;
+            }
             if (DeleteRule != null && key.StartsWith("delete:"))
             {
                 State.DeletedKeys.Add(key.Substring("delete:".Length));
@@ -156,6 +170,12 @@ namespace Welririx.UI.Web.Controls
                 writer.Write("</tr>");
             }
             writer.Write("</table>");
+            if (AddComponent == null) return;
+            writer.Write("<select name=\"" + UniqueID + "$choice\">");
+            foreach (object c in BusinessComponent.FindAll(Choices, null, null))
+                writer.Write("<option value=\"" + HttpUtility.HtmlAttributeEncode(Converter.Show(Read(c, "Code"))) + "\">"
+                    + HttpUtility.HtmlEncode(Converter.Show(Read(c, "Code")) + " - " + Converter.Show(Read(c, "Description"))) + "</option>");
+            writer.Write("</select> <a class=\"add\" href=\"" + Page.ClientScript.GetPostBackClientHyperlink(this, "add", true) + "\">Add</a>");
         }
     }
 }
