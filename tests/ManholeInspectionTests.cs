@@ -1,4 +1,5 @@
 using System.Linq;
+using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Data;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
@@ -73,6 +74,26 @@ namespace IndWaste.Tests
             Rule(lookup, "PerformSearch");
             Rule(lookup, "OpenInspection", Grid(lookup, "gLookupInsp").Rows[0].Key);
             Assert.Equal("MH-100", Opened().GetBoundValue("ServiceInsp.AssetID"));
+        }
+
+        [Fact]
+        public void LookupFindsByScheduledAndCompletedDateRanges()
+        {
+            foreach (int month in new[] { 1, 2, 3 })
+                new IWMHServiceInspection { AssetID = "MH-1", ScheduledDate = new System.DateTime(2024, month, 10), CompletedDate = month == 3 ? new System.DateTime(2024, 3, 12) : (System.DateTime?)null }.Add();
+            Applet lookup = Open(NS + "IWMHLookupServiceInspApplet");
+            lookup.SetControlValue("srSchedDateFrom", "2024-02-01");
+            Rule(lookup, "PerformSearch");
+            Assert.Equal(2, Grid(lookup, "gLookupInsp").Rows.Count);
+            lookup.SetControlValue("srSchedDateFrom", "2024-01-01");
+            lookup.SetControlValue("srSchedDateTo", "2024-01-31");
+            Rule(lookup, "PerformSearch");
+            Assert.Equal(new System.DateTime(2024, 1, 10), Assert.Single(Grid(lookup, "gLookupInsp").Rows).Cells["gcScheduledDate"]);
+            lookup.SetControlValue("srSchedDateFrom", "");
+            lookup.SetControlValue("srSchedDateTo", "");
+            lookup.SetControlValue("srCompDateTo", "2024-03-12");
+            Rule(lookup, "PerformSearch");
+            Assert.Equal(new System.DateTime(2024, 3, 10), Assert.Single(Grid(lookup, "gLookupInsp").Rows).Cells["gcScheduledDate"]);
         }
 
         [Fact]

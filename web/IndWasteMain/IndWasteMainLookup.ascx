@@ -15,7 +15,7 @@
   <p><label>Service Status</label><wx:EditBox id="EBServiceStatus" runat="server" Property="IndWasteMain.ServiceStatus" /></p>
   <wx:EditBox id="EBInletID" runat="server" Visible="false" /><wx:EditBox id="EBInletType" runat="server" Visible="false" />
   <wx:DropDownBox id="ddbStatus" runat="server" Visible="false" />
-  <wx:SearchRange id="SearchRange1" runat="server" /><wx:Label id="Label1" runat="server" />
+  <wx:SearchRange id="SearchRange1" runat="server" Visible="false" /><wx:Label id="Label1" runat="server" />
 </wx:GroupBox>
 <wx:NavigationBar id="NavigationBar1" runat="server">
   <wx:Button id="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />

@@ -12,7 +12,7 @@
   <p><label>Map Number</label><wx:EditBox id="EBMapNo" runat="server" Property="IndWasteMiscellaneous.MapNumber" /></p>
   <p><label>Ownership</label><wx:EditBox id="EBOwnership" runat="server" Property="IndWasteMiscellaneous.Ownership" /></p>
   <wx:DropDownBox id="ddbStatus" runat="server" Visible="false" />
-  <wx:SearchRange id="SearchRange1" runat="server" /><wx:Label id="Label1" runat="server" />
+  <wx:SearchRange id="SearchRange1" runat="server" Visible="false" /><wx:Label id="Label1" runat="server" />
 </wx:GroupBox>
 <wx:NavigationBar id="NavigationBar1" runat="server">
   <wx:Button id="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />

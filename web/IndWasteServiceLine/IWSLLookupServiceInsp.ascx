@@ -1,9 +1,10 @@
 <%@ Control Language="C#" Inherits="Welririx.AssetManagement.IndWaste.IWSLLookupServiceInsp" %>
 <wx:GroupBox id="GroupBox1" runat="server" GroupingText="Find Service Line Service Inspections">
-  <p><label>Inspection Number</label><wx:EditBox id="ebInspNum" runat="server" /></p>
+  <p><label>Inspection Number</label><wx:EditBox id="ebInspNum" runat="server" DataType="Int32" /></p>
   <p><label>Asset ID</label><wx:AssetControl id="acAsset" runat="server" /></p>
   <p><label>Inspection Type</label><wx:EditBox id="inspTypeEditBox" runat="server" /></p>
-  <wx:SearchRange id="srSchedDate" runat="server" /><wx:SearchRange id="srCompDate" runat="server" />
+  <p><label>Scheduled</label><wx:SearchRange id="srSchedDate" runat="server" /></p>
+  <p><label>Completed</label><wx:SearchRange id="srCompDate" runat="server" /></p>
 </wx:GroupBox>
 <wx:NavigationBar id="NavigationBar1" runat="server">
   <wx:Button id="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />

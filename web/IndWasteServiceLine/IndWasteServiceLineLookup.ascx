@@ -14,7 +14,7 @@
   <p><label>Map Number</label><wx:EditBox id="EBMapNo" runat="server" Property="IndWasteServiceLine.MapNumber" /></p>
   <p><label>Service Status</label><wx:EditBox id="EBServiceStatus" runat="server" Property="IndWasteServiceLine.ServiceStatus" /></p>
   <wx:DropDownBox id="ddbStatus" runat="server" Visible="false" />
-  <wx:SearchRange id="SearchRange1" runat="server" /><wx:Label id="Label1" runat="server" />
+  <wx:SearchRange id="SearchRange1" runat="server" Visible="false" /><wx:Label id="Label1" runat="server" />
 </wx:GroupBox>
 <wx:NavigationBar id="NavigationBar1" runat="server">
   <wx:Button id="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />

@@ -440,7 +440,7 @@ namespace Welririx.AssetManagement
             if (Converter.Show(GetControlValue("inspTypeEditBox")).Trim() != "") wanted["InspectionTypeDescription"] = Converter.Show(GetControlValue("inspTypeEditBox")).Trim();
             GridState g = GridState.Of(this, "gLookupInsp");
             g.ClearData();
-            foreach (Dictionary<string, object> insp in Store.Search(Prefix + "ServiceInspection", wanted))
+            foreach (Dictionary<string, object> insp in Store.Search(Prefix + "ServiceInspection", wanted).Where(i => InRange(i, "ScheduledDate", "srSchedDate") && InRange(i, "CompletedDate", "srCompDate")))
             {
                 string row = g.AddRow(Store.Get(insp, "InspectionNumber"));
                 foreach (string c in new[] { "InspectionNumber", "AssetID", "InspectionTypeDescription", "ScheduledDate", "CompletedDate" })
@@ -448,6 +448,15 @@ namespace Welririx.AssetManagement
             }
             if (g.Rows.Count == 0) OpenMessageBox(GetLocalString("NoneFound"));
             return Result.Success;
+        }
+
+        /// <summary>True when the inspection's date falls in the range entered in the SearchRange named; either end may be empty.</summary>
+        bool InRange(Dictionary<string, object> insp, string column, string range)
+        {
+            System.DateTime? date = (System.DateTime?)Converter.To(typeof(System.DateTime?), Store.Get(insp, column));
+            System.DateTime? from = (System.DateTime?)Converter.To(typeof(System.DateTime?), GetControlValue(range + "From"));
+            System.DateTime? to = (System.DateTime?)Converter.To(typeof(System.DateTime?), GetControlValue(range + "To"));
+            return (from == null || date >= from) && (to == null || date < to.Value.AddDays(1));
         }
 
         public Result OpenInspection(object key)

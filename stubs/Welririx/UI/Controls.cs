@@ -24,8 +24,12 @@ namespace Welririx.UI.Web.Controls
         public string Property { get; set; }
         public bool Required { get; set; }
         public string ValidationMessage { get; set; }
+        /// <summary>Unbound, the type its text must read as (Int32, DateTime...); any text when Empty.</summary>
+        public TypeCode DataType { get; set; }
         public string Posted(HttpRequest request) { return ReadOnly ? null : request.Form[UniqueID]; }
         public void Show(Applet applet, object value) { Text = Converter.Show(value); }
+        /// <summary>Run by the page once the text posted is set: throws a FormatException when it is not a valid value.</summary>
+        public virtual void Check(Applet applet, string posted) { if (DataType != TypeCode.Empty) Converter.To(Type.GetType("System." + DataType), posted); }
         protected override void Render(HtmlTextWriter writer) { base.Render(writer); Validation.Render(writer, ValidationMessage); }
     }
 
@@ -88,7 +92,18 @@ namespace Welririx.UI.Web.Controls
     public class UCCBindOverride : PlaceHolder { }
     public class SearchGridLayout : PlaceHolder { }
     public class GridMapCoordinatorControl : PlaceHolder { }
-    public class SearchRange : PlaceHolder { }
+    /// <summary>A from/to pair of date boxes, their ids the range's id + "From" and + "To"; either may be left empty.</summary>
+    public class SearchRange : PlaceHolder
+    {
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            Controls.Add(new LiteralControl("from "));
+            Controls.Add(new EditBox { ID = ID + "From", DataType = TypeCode.DateTime });
+            Controls.Add(new LiteralControl(" to "));
+            Controls.Add(new EditBox { ID = ID + "To", DataType = TypeCode.DateTime });
+        }
+    }
 
     /// <summary>A button that runs the applet rule named by Rule, with Args (comma separated) as its arguments.</summary>
     public class Button : System.Web.UI.WebControls.Button

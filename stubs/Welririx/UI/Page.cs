@@ -100,6 +100,7 @@ namespace Welririx.UI.Web.Controls
                     {
                         if (string.IsNullOrEmpty(v.Property)) Applet.SetControlValue(c.ID, posted);
                         else Applet.SetBoundValue(v.Property, posted);
+                        if (c is EditBox) ((EditBox)c).Check(Applet, posted);
                     }
                     catch (FormatException) { Applet.SetValidationMessage(c.ID, "'" + posted + "' is not a valid value."); }
                 }
