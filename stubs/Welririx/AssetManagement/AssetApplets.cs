@@ -70,9 +70,10 @@ namespace Welririx.AssetManagement
 
         protected bool IsDuplicateID(object asset) { return ((Asset)asset).IsDuplicateID(); }
 
-        /// <summary>Saves the asset.</summary>
+        /// <summary>Saves the asset, once the page's required controls hold values.</summary>
         public virtual Result DefaultUpdateRule()
         {
+            if (!ValidatePageControls()) return Result.Failure;
             Result r = Asset.Update();
             if (r.IsSuccess) OpenMessageBox(GetLocalString("SuccessUpdated"));
             return r;
