@@ -75,6 +75,18 @@ namespace IndWaste.Tests
         }
 
         [Fact]
+        public void UnitIdThatNamesNoUnitIsNotAValidValue()
+        {
+            Applet create = Open(NS + "IndWasteMainApplet");
+            create.SetBoundValue(Asset + ".UnitIDType.AssetType", "79");
+            AssetControl from = new AssetControl { Property = Asset + ".UnitIDAsset.ID" };
+            create.SetBoundValue(from.Property, "XX-9");
+            Assert.Throws<System.FormatException>(() => from.Check(create, "XX-9"));
+            create.SetBoundValue(from.Property, "BF-1");
+            from.Check(create, "BF-1");
+        }
+
+        [Fact]
         public void LookupFindsByIdAndByAreaAndOpensTheMain()
         {
             Create("BF-1", "BF-2");

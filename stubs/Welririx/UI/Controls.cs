@@ -74,7 +74,16 @@ namespace Welririx.UI.Web.Controls
     }
 
     /// <summary>An associated asset, entered by its ID.</summary>
-    public class AssetControl : EditBox { }
+    public class AssetControl : EditBox
+    {
+        /// <summary>Bound to a reference's ID ("X.Y.ID"): an ID that finds no asset of its kind (key 0) is not a valid value.</summary>
+        public override void Check(Applet applet, string posted)
+        {
+            string[] p = (Property ?? "").Split('.');
+            if (p.Length == 3 && p[2] == "ID" && posted.Trim() != "" && Converter.CastToInt(applet.GetBoundValue(p[0] + "." + p[1] + ".AssetKey")) == 0)
+                throw new FormatException();
+        }
+    }
     /// <summary>Multi-line text, rendered as a plain textarea.</summary>
     public class HTMLComments : EditBox
     {
