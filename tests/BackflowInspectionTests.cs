@@ -96,6 +96,24 @@ namespace IndWaste.Tests
         }
 
         [Fact]
+        public void DeletedInspectionTakesItsPartsAndItsNumberIsNotHandedOutAgain()
+        {
+            CreateInspection();
+            Applet lookup = Open(NS + "IWBFLookupServiceInspApplet");
+            lookup.SetControlValue("ebInspNum", "1");
+            Rule(lookup, "DeleteRule");
+            Applet insp = Open(NS + "IWBFCreateServiceInspApplet");
+            Rule(insp, "SetInspectionType", 1);
+            insp.SetBoundValue("ServiceInsp.AssetID", "BF-100");
+            Rule(insp, "SaveRule");
+            Applet update = Opened();
+            Assert.Equal(2, update.GetBoundValue("ServiceInsp.InspectionNumber"));
+            Assert.Empty(Grid(update, "gdDetails").Rows);
+            Assert.Empty(Grid(update, "gdObservations").Rows);
+            Assert.Equal(0, Grid(update, "GridIndexes").Rows.Single().Cells["gcValue"]);
+        }
+
+        [Fact]
         public void UpdateFillsEveryTabSavesChangesAndAddsObservations()
         {
             Applet update = CreateInspection();

@@ -140,6 +140,15 @@ namespace Welririx.AssetManagement
         public string ServiceRequest { get; set; }
         public string Comments { get; set; }
         public string Attachments { get; set; }
+
+        /// <summary>Deletes the inspection with its details, observations and index history.</summary>
+        public override Result Delete()
+        {
+            Result r = base.Delete();
+            foreach (string part in new[] { "ServiceInspectionDetail", "ServiceInspectionObservation", "IndexHistory" })
+                foreach (BusinessComponent c in FindAll(Inspections.Sibling(this, part), "InspectionNumber", InspectionNumber)) r += c.Delete();
+            return r;
+        }
     }
 
     /// <summary>The value entered for one detail of the inspection type.</summary>

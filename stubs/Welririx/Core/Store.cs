@@ -13,6 +13,7 @@ namespace Welririx.Core.Data
     public static class Store
     {
         static Dictionary<string, List<Dictionary<string, object>>> tables;
+        static readonly Dictionary<string, int> lastKeys = new Dictionary<string, int>();
         static readonly object sync = new object();
 
         /// <summary>Seeds the store from the data files of a folder, dropping what it held.</summary>
@@ -22,7 +23,7 @@ namespace Welririx.Core.Data
             foreach (string file in System.IO.Directory.GetFiles(dataFolder, "*.xml").OrderBy(f => f))
             foreach (XElement e in XDocument.Load(file).Root.Elements())
                 Rows(t, e.Name.LocalName).Add(e.Attributes().ToDictionary(a => a.Name.LocalName, a => (object)a.Value));
-            lock (sync) tables = t;
+            lock (sync) { tables = t; lastKeys.Clear(); }
         }
 
         static List<Dictionary<string, object>> Rows(Dictionary<string, List<Dictionary<string, object>>> t, string name)
@@ -66,9 +67,15 @@ namespace Welririx.Core.Data
                                   : Same(Get(row, c.Key), c.Value))).ToList();
         }
 
+        /// <summary>A key above every key the table holds or was handed out, as a database never hands out a key twice.</summary>
         public static int NextKey(string table, string keyColumn)
         {
-            return Table(table).Select(r => Converter.CastToInt(Get(r, keyColumn))).DefaultIfEmpty(0).Max() + 1;
+            lock (sync)
+            {
+                int last;
+                lastKeys.TryGetValue(table, out last);
+                return lastKeys[table] = Math.Max(last, Table(table).Select(r => Converter.CastToInt(Get(r, keyColumn))).DefaultIfEmpty(0).Max()) + 1;
+            }
         }
     }
 }
