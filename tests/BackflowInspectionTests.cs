@@ -114,6 +114,19 @@ namespace IndWaste.Tests
         }
 
         [Fact]
+        public void AddingAnObservationToASavedInspectionComputesItsIndexAgain()
+        {
+            Applet update = CreateInspection();
+            Rule(update, "AddObservation");
+            Applet add = Opened();
+            Pick(add, "SearchObservation", "CORR");
+            Pick(add, "SearchSeverity", "S");
+            Rule(add, "AddObservation");
+            Assert.Equal(6, Grid(update, "GridIndexes").Rows[0].Cells["gcValue"]);
+            Assert.Equal(6, Grid(Open(NS + "IWBFUpdateServiceInspApplet", 1), "GridIndexes").Rows[0].Cells["gcValue"]);
+        }
+
+        [Fact]
         public void UpdateFillsEveryTabSavesChangesAndAddsObservations()
         {
             Applet update = CreateInspection();

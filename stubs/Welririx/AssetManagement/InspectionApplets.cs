@@ -55,6 +55,12 @@ namespace Welririx.AssetManagement
             }
         }
 
+        /// <summary>The value an index of the inspection takes: the sum of the weights of its observations' severities.</summary>
+        public static int IndexValue(string severityMoniker, IEnumerable<ServiceInspectionObservation> observations)
+        {
+            return observations.Sum(o => BusinessComponent.FindAll(severityMoniker, "Key", o.SeverityKey).Cast<ServiceInspectionTypeObSeverity>().Sum(s => s.Weight));
+        }
+
         public static void ShowDetails(Applet applet, IEnumerable<ServiceInspectionDetail> details)
         {
             GridState g = GridState.Of(applet, "gdDetails");
@@ -224,7 +230,7 @@ namespace Welririx.AssetManagement
                 h.InspectionNumber = n;
                 h.IndexKey = ndx.Key;
                 h.IndexDescription = ndx.Description;
-                h.Value = observations.Sum(o => BusinessComponent.FindAll(m_MON_SERVINSPTYPESEV, "Key", o.SeverityKey).Cast<ServiceInspectionTypeObSeverity>().Sum(s => s.Weight));
+                h.Value = ObservationEntry.IndexValue(m_MON_SERVINSPTYPESEV, observations);
                 r += h.Add();
                 histories.AddComponent(h);
             }
@@ -276,7 +282,7 @@ namespace Welririx.AssetManagement
 
         public Result Chosen(object record) { return ObservationEntry.Take(Obs, record); }
 
-        /// <summary>Saves the observation to the inspection and goes back to it.</summary>
+        /// <summary>Saves the observation to the inspection, computes its index history again and goes back to it.</summary>
         public Result AddObservation()
         {
             if (Obs.ObservationKey == 0)
@@ -286,6 +292,12 @@ namespace Welririx.AssetManagement
             }
             Obs.InspectionNumber = insp.InspectionNumber;
             Result r = Obs.Add();
+            var observations = BusinessComponent.FindAll(Inspections.Sibling(insp, "ServiceInspectionObservation"), "InspectionNumber", insp.InspectionNumber).Cast<ServiceInspectionObservation>();
+            foreach (IndexHistory h in BusinessComponent.FindAll(Inspections.Sibling(insp, "IndexHistory"), "InspectionNumber", insp.InspectionNumber))
+            {
+                h.Value = ObservationEntry.IndexValue(m_MON_SERVINSPTYPESEV, observations);
+                r += h.Update();
+            }
             return r + Parent.CallRule("InitView", insp.InspectionNumber);
         }
 
