@@ -320,6 +320,9 @@ namespace Welririx.AssetManagement
         List<ServiceInspectionDetail> details = new List<ServiceInspectionDetail>();
         List<ServiceInspectionObservation> observations = new List<ServiceInspectionObservation>();
 
+        /// <summary>The details entered in the inspection, as shown.</summary>
+        public List<ServiceInspectionDetail> Details { get { return details; } }
+
         /// <summary>Loads the inspection by its number and shows it.</summary>
         public override Result InitView(object inspectionNumber)
         {

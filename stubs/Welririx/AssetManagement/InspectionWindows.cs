@@ -327,7 +327,9 @@ namespace Welririx.AssetManagement
             Detail.DetailKey = def.Key;
             Detail.Description = def.Description;
             AssetCreateServiceInspApplet create = Inspection as AssetCreateServiceInspApplet;
-            ServiceInspectionDetail entered = create == null ? null : create.Details.FirstOrDefault(d => d.DetailKey == def.Key);
+            AssetUpdateServiceInspApplet update = Inspection as AssetUpdateServiceInspApplet;
+            var details = create != null ? create.Details : update != null ? update.Details : null;
+            ServiceInspectionDetail entered = details == null ? null : details.FirstOrDefault(d => d.DetailKey == def.Key);
             if (entered != null) Detail.Value = entered.Value;
             ClearActions();
             AddAction("Detail pop-up", m_APP_SERVDETAILPOP, Detail);
@@ -343,7 +345,7 @@ namespace Welririx.AssetManagement
         }
     }
 
-    /// <summary>Shows a detail entered in an inspection.</summary>
+    /// <summary>Shows a detail entered in an inspection, as it is stored when it is saved.</summary>
     public abstract class AssetServiceDetailPopApplet : InspectionWindowApplet
     {
         protected abstract string m_MON_SERVINSPDETAIL { get; }
@@ -354,10 +356,11 @@ namespace Welririx.AssetManagement
         {
             ServiceInspectionDetail detail = key as ServiceInspectionDetail;
             Result r = Result.Success;
-            if (detail == null)
+            if (detail == null || detail.Key != 0)
             {
+                int saved = detail == null ? m_ParentKey : detail.Key;
                 detail = (ServiceInspectionDetail)NewComponent(m_MON_SERVINSPDETAIL);
-                detail.Key = m_ParentKey;
+                detail.Key = saved;
                 r = detail.LoadByKey();
             }
             CompList.Add(detail, "ServiceInspDetail");
@@ -368,8 +371,8 @@ namespace Welririx.AssetManagement
             return r;
         }
 
-        /// <summary>A detail chosen in the detail selection window.</summary>
-        public Result Chosen(object record) { return Fill(record); }
+        /// <summary>A detail chosen in the detail selection window: the window shows it from now on.</summary>
+        public Result Chosen(object record) { return InitView(record); }
     }
 
     /// <summary>Shows an observation made in an inspection.</summary>
@@ -548,13 +551,13 @@ namespace Welririx.AssetManagement
     /// <summary>Searches observation positions.</summary>
     public abstract class AssetInspObsPosSearchApplet : AssetSearchWindowApplet { }
 
-    /// <summary>Selects one of the details entered in an inspection.</summary>
+    /// <summary>Selects one of the details entered in the inspection of the number given, or in the one being made.</summary>
     public abstract class AssetServiceDetailPageSelectApplet : AssetSearchWindowApplet
     {
         public override Result PerformSearch()
         {
             AssetCreateServiceInspApplet create = Inspection as AssetCreateServiceInspApplet;
-            ShowList(create != null ? create.Details.Cast<BusinessComponent>().ToList() : BusinessComponent.FindAll(m_MONIKER, "InspectionNumber", m_ParentKey));
+            ShowList(create != null && m_ParentKey == 0 ? create.Details.Cast<BusinessComponent>().ToList() : BusinessComponent.FindAll(m_MONIKER, "InspectionNumber", m_ParentKey));
             return Result.Success;
         }
     }
