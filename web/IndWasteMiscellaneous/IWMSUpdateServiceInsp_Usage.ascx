@@ -1,5 +1,5 @@
 <%@ Control Language="C#" Inherits="System.Web.UI.UserControl" %>
-<wx:Grid id="gdUsage" runat="server">
+<wx:Grid id="gResourceUsage" runat="server">
   <wx:GridColumn id="gcResource" runat="server" Header="Resource" />
   <wx:GridColumn id="gcQuantity" runat="server" Header="Quantity" />
 </wx:Grid>

@@ -419,7 +419,7 @@ namespace Welririx.AssetManagement
         /// <summary>Fills the resource usage grid with what the inspection used.</summary>
         protected Result RefreshResourceUsageGrid()
         {
-            GridState g = GridState.Of(this, "gdUsage");
+            GridState g = GridState.Of(this, "gResourceUsage");
             g.ClearData();
             foreach (Dictionary<string, object> u in Store.Table("ResourceUsage").Where(x => Store.Same(Store.Get(x, "InspectionNumber"), Insp.InspectionNumber)))
             {
