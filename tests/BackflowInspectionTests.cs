@@ -96,6 +96,37 @@ namespace IndWaste.Tests
         }
 
         [Fact]
+        public void DeletedInspectionTakesItsPartsAndItsNumberIsNotHandedOutAgain()
+        {
+            CreateInspection();
+            Applet lookup = Open(NS + "IWBFLookupServiceInspApplet");
+            lookup.SetControlValue("ebInspNum", "1");
+            Rule(lookup, "DeleteRule");
+            Applet insp = Open(NS + "IWBFCreateServiceInspApplet");
+            Rule(insp, "SetInspectionType", 1);
+            insp.SetBoundValue("ServiceInsp.AssetID", "BF-100");
+            Rule(insp, "SaveRule");
+            Applet update = Opened();
+            Assert.Equal(2, update.GetBoundValue("ServiceInsp.InspectionNumber"));
+            Assert.Empty(Grid(update, "gdDetails").Rows);
+            Assert.Empty(Grid(update, "gdObservations").Rows);
+            Assert.Equal(0, Grid(update, "GridIndexes").Rows.Single().Cells["gcValue"]);
+        }
+
+        [Fact]
+        public void AddingAnObservationToASavedInspectionComputesItsIndexAgain()
+        {
+            Applet update = CreateInspection();
+            Rule(update, "AddObservation");
+            Applet add = Opened();
+            Pick(add, "SearchObservation", "CORR");
+            Pick(add, "SearchSeverity", "S");
+            Rule(add, "AddObservation");
+            Assert.Equal(6, Grid(update, "GridIndexes").Rows[0].Cells["gcValue"]);
+            Assert.Equal(6, Grid(Open(NS + "IWBFUpdateServiceInspApplet", 1), "GridIndexes").Rows[0].Cells["gcValue"]);
+        }
+
+        [Fact]
         public void UpdateFillsEveryTabSavesChangesAndAddsObservations()
         {
             Applet update = CreateInspection();
