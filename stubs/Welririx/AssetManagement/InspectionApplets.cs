@@ -157,14 +157,17 @@ namespace Welririx.AssetManagement
             return TypeChosen() ? CallChildApplet(Inspections.Sibling(this, "ServiceTypeDetailPageApplet"), null, Insp.InspectionTypeKey) : Result.Failure;
         }
 
-        /// <summary>A detail value entered in the detail entry window.</summary>
+        /// <summary>A detail value entered in the detail entry window: the detail entered before takes it.</summary>
         public Result SetDetail(object detail)
         {
             ServiceInspectionDetail d = (ServiceInspectionDetail)detail;
-            ServiceInspectionDetail copy = (ServiceInspectionDetail)Monikers.Create(d.GetType().FullName);
-            copy.DetailKey = d.DetailKey; copy.Description = d.Description; copy.Value = d.Value;
-            Details.RemoveAll(x => x.DetailKey == d.DetailKey);
-            Details.Add(copy);
+            ServiceInspectionDetail kept = Details.FirstOrDefault(x => x.DetailKey == d.DetailKey);
+            if (kept == null)
+            {
+                Details.Add(kept = (ServiceInspectionDetail)Monikers.Create(d.GetType().FullName));
+                kept.DetailKey = d.DetailKey; kept.Description = d.Description;
+            }
+            kept.Value = d.Value;
             ObservationEntry.ShowDetails(this, Details);
             return Result.Success;
         }
