@@ -295,10 +295,11 @@ namespace Welririx.AssetManagement
             }
             Obs.InspectionNumber = insp.InspectionNumber;
             Result r = Obs.Add();
-            var observations = BusinessComponent.FindAll(Inspections.Sibling(insp, "ServiceInspectionObservation"), "InspectionNumber", insp.InspectionNumber).Cast<ServiceInspectionObservation>();
+            int value = ObservationEntry.IndexValue(m_MON_SERVINSPTYPESEV,
+                BusinessComponent.FindAll(Inspections.Sibling(insp, "ServiceInspectionObservation"), "InspectionNumber", insp.InspectionNumber).Cast<ServiceInspectionObservation>());
             foreach (IndexHistory h in BusinessComponent.FindAll(Inspections.Sibling(insp, "IndexHistory"), "InspectionNumber", insp.InspectionNumber))
             {
-                h.Value = ObservationEntry.IndexValue(m_MON_SERVINSPTYPESEV, observations);
+                h.Value = value;
                 r += h.Update();
             }
             return r + Parent.CallRule("InitView", insp.InspectionNumber);
