@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement.IndWaste
 			result += LoadUOMDropDownBox("ddbJtLengthUOM", "LENGTH");
 			result += LoadUOMDropDownBox("ddbGWLUOM", "LENGTH");
 
-			result = base.InitialLoad(id);
+			result += base.InitialLoad(id);
             			
 			return result;
 		}

@@ -92,10 +92,10 @@ namespace Welririx.AssetManagement.IndWaste
                     switch (tab.Method)
                     {
                         case "Rule_swpLocation":
-                            result = tab.LoadContent(this.PagePath + "/IndWasteServiceLine/IWSLViewer_Location.ascx");
+                            result += tab.LoadContent(this.PagePath + "/IndWasteServiceLine/IWSLViewer_Location.ascx");
                             break;
                         case "Rule_swpStructural":
-                            result = tab.LoadContent(this.PagePath + "/IndWasteServiceLine/IWSLViewer_Structural.ascx");
+                            result += tab.LoadContent(this.PagePath + "/IndWasteServiceLine/IWSLViewer_Structural.ascx");
                             break;
                         default:
                             break;
@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.IndWaste
             result = result + this.LoadUOMDropDownBox("ddbLengthUOM", "LENGTH");
             result = result + this.LoadUOMDropDownBox("ddbPropUOM", "LENGTH");
             result = result + this.LoadUOMDropDownBox("ddbDistanceUOM", "LENGTH");
-            return base.InitialLoad(id);
+            return result + base.InitialLoad(id);
         }
 
         public override Result DefaultUpdateRule()

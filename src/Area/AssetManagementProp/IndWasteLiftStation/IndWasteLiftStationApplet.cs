@@ -71,7 +71,7 @@ namespace Welririx.AssetManagement.IndWaste
                 result += ((IIndWasteLiftStation)oDestAsset).IWLSLinkComponents.Add(oLinkDest);
             }
 
-            result = base.DuplicateCollections(oDestAsset, oSrcAsset);
+            result += base.DuplicateCollections(oDestAsset, oSrcAsset);
 
             return result;
         }
@@ -105,7 +105,7 @@ namespace Welririx.AssetManagement.IndWaste
             result += LoadUOMDropDownBox("ddbPumpSizeUOM", "LENGTH");
 
 
-            return base.InitialLoad(80);
+            return result + base.InitialLoad(80);
         }
 
         public override Result OnNextFromCreateAsset()

@@ -147,7 +147,7 @@ namespace Welririx.AssetManagement.IndWaste
             result += LoadUOMDropDownBox("ddbCapacityUOM", "VOLUME");
             result += LoadUOMDropDownBox("ddbPumpSizeUOM", "LENGTH");
 
-            return base.InitialLoad(id);
+            return result + base.InitialLoad(id);
         }
         public override Result InfoNextButtonClicked(Object val, Boolean windowClosed)
         {

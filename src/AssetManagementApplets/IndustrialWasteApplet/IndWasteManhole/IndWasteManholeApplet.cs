@@ -67,7 +67,7 @@ public class IndWasteManholeApplet : AssetManagementApplet {
         result += LoadUOMDropDownBox("ddbBarlDiamUOM", "LENGTH");
         result += LoadUOMDropDownBox("ddbDistanceUOM", "LENGTH");
 
-		result = base.InitialLoad(82);
+		result += base.InitialLoad(82);
 
 		return result;
 	}

@@ -107,7 +107,7 @@ namespace Welririx.AssetManagement.IndWaste
             result += LoadUOMDropDownBox("ddbBarlDiamUOM", "LENGTH");
             result += LoadUOMDropDownBox("ddbDistanceUOM", "LENGTH");
 
-            result = base.InitialLoad(id);
+            result += base.InitialLoad(id);
 
             return result;
         }

@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.IndWaste
 			result += LoadUOMDropDownBox("ddbJtLengthUOM", "LENGTH");
 			result += LoadUOMDropDownBox("ddbGWLUOM", "LENGTH");
 
-			return base.InitialLoad(81);
+			return result + base.InitialLoad(81);
 		}
 
 		public override Result OnNextFromCreateAsset() 

@@ -122,27 +122,27 @@ namespace Welririx.AssetManagement.IndWaste
 					switch (tp.Method)
 					{
 						case "Rule_swpLocation":
-							ret = tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Location.ascx");
+							ret += tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Location.ascx");
 							break;
 
 						case "Rule_swpStructural":
-							ret = tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Structural.ascx");
+							ret += tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Structural.ascx");
 							break;
 
 						case "Rule_swpAssociated":
-							ret = tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Associated.ascx");
+							ret += tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Associated.ascx");
 							break;
 
 						case "Rule_swpNamePlate":
-							ret = tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_NamePlate.ascx");
+							ret += tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_NamePlate.ascx");
 							break;
 
 						case "Rule_swpAttach":
-							ret = tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Attachment.ascx");
+							ret += tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Attachment.ascx");
 							break;
 
 						case "Rule_swpComments":
-							ret = tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Comments.ascx");
+							ret += tp.LoadContent(PagePath + "/IndWasteMiscellaneous/IWMSViewer_Comments.ascx");
 							break;
 					}
 				}
