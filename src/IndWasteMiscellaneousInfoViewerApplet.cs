@@ -148,10 +148,10 @@ namespace Welririx.AssetManagement.IndWaste
 				}
 			}
 
-			IIndWasteMiscellaneous myHydrant = (IIndWasteMiscellaneous)CompList.GetByID(m_ASSET);
-			if (myHydrant != null)
+			IIndWasteMiscellaneous indWasteMiscellaneous = (IIndWasteMiscellaneous)CompList.GetByID(m_ASSET);
+			if (indWasteMiscellaneous != null)
 			{
-				ret += this.InitialLoad(myHydrant.AssetKey, 83);
+				ret += this.InitialLoad(indWasteMiscellaneous.AssetKey, 83);
 			}
 
 			return ret;

@@ -22,15 +22,15 @@ namespace Welririx.AssetManagement.IndWaste
     protected override Result DeleteInspection(int InspKey)
     {
       Result result = Result.Success;
-      IIWBFServiceInspection asset = (IIWBFServiceInspection)NewComponent("Welririx.AssetManagement.IndWaste.IWBFServiceInspection", CurrentUser);
+      IIWBFServiceInspection inspection = (IIWBFServiceInspection)NewComponent("Welririx.AssetManagement.IndWaste.IWBFServiceInspection", CurrentUser);
 
       // explicitly populated required keys for load by key
-      asset.InspectionNumber = InspKey;
+      inspection.InspectionNumber = InspKey;
 
-      result = asset.LoadByKey();
+      result = inspection.LoadByKey();
       if (result.IsSuccess && !result.IsNoDataFound)
       {
-        result = asset.Delete();
+        result = inspection.Delete();
       }
 
       return result;

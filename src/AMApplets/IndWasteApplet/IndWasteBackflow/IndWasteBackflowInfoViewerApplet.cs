@@ -137,9 +137,9 @@ namespace Welririx.AssetManagement.IndWaste {
 
             Result r =Result.Success;
             try {
-                IIndWasteBackflowPreventer server = (IIndWasteBackflowPreventer) CompList.GetByID(m_ASSET);
-                if (server!=null){
-                    if (IsDuplicateID(server)) {
+                IIndWasteBackflowPreventer asset = (IIndWasteBackflowPreventer) CompList.GetByID(m_ASSET);
+                if (asset!=null){
+                    if (IsDuplicateID(asset)) {
                         r = Result.Success;
                         string msg="";
                         r += LoadLocalString(ref msg, "IDExists");	
