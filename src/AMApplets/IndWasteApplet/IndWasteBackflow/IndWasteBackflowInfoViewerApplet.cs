@@ -104,9 +104,8 @@ namespace Welririx.AssetManagement.IndWaste {
 			TabPane tp;
 			if ((tp=(TabPane)FindControl("TPViewer"))!=null) {
 				foreach (TabPage page in tp.Controls) {
-					page.AppletId = (Welririx.Core.Context.CurrentContext).InstanceId;                    
-					string m = page.Method;
-					switch (m) {
+					page.AppletId = Welririx.Core.Context.CurrentContext.InstanceId;                    
+					switch (page.Method) {
 						case "Rule_swpLocation":
 							r = page.LoadContent("IndWasteBackflow/IWBFViewer_Location.ascx");
 							break;

@@ -14,7 +14,7 @@ using Welririx.Core.Data;
 using Welririx.ePathway;
 using Welririx.AssetManagement;
 
-using ComponentModel = Welririx.Core.Business.IComponent;
+using System.ComponentModel;
 
 namespace Welririx.AssetManagement.IndWaste
 {

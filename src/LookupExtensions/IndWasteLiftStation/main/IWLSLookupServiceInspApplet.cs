@@ -32,7 +32,7 @@ namespace Welririx.AssetManagement.IndWaste
         {
             Result rRetVal = Result.Success;
               
-            IComponent aComp = (IComponent)(object)NewComponent("Welririx.AssetManagement.IndWaste.IWLSServiceInspection", CurrentUser);
+            IComponent aComp = (IComponent)NewComponent("Welririx.AssetManagement.IndWaste.IWLSServiceInspection", CurrentUser);
             ((IIWLSServiceInspectionBase)aComp).InspectionNumber = InspKey;
             
             rRetVal = aComp.LoadByKey();
