@@ -119,7 +119,7 @@ namespace Welririx.AssetManagement.IndWaste
 			ret += LoadUOMDropDownBox("ddbElevUOM", "LENGTH");
 
 			// Load other stuff, e.g., AreaOverrides, Bindings, etc.
-			ret += base.InitialLoad(83);
+			ret += base.InitialLoad((int)Welririx.AssetManagement.Business.AssetType.IndWasteMiscellaneous);
 			return ret;
 		}// InitialLoad
 

@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.IndWaste
 			IIndWasteMiscellaneous indWasteMiscellaneous = (IIndWasteMiscellaneous)CompList.GetByID(m_ASSET);
 			if (indWasteMiscellaneous != null)
 			{
-				ret += this.InitialLoad(indWasteMiscellaneous.AssetKey, 83);
+				ret += this.InitialLoad(indWasteMiscellaneous.AssetKey, (int)Welririx.AssetManagement.Business.AssetType.IndWasteMiscellaneous);
 			}
 
 			return ret;

@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement.IndWaste
 	/// </summary>
 	public class IWSLInspectionTypeApplet : AssetInspectionTypeApplet
 	{
-        protected override int m_AssetType { get { return 85; } } // ASSETTABLETYPE = 85 for Industrial Waste Service Lines
+        protected override int m_AssetType { get { return (int)Welririx.AssetManagement.AssetTypeID.Values.IndWasteServiceLine; } }
         #region Accessors
         //The resource identifier for these assettype defs must match the names of the corresponding
         //classes defined in AMWS.

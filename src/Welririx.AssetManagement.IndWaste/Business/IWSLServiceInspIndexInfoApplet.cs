@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement.IndWaste
 	/// </summary>
 	public class IWSLServiceInspIndexInfoApplet : AssetServiceInspIndexInfoApplet
 	{
-        protected override int m_AssetType { get { return 85; } } // ASSETTABLETYPE = 85 for Industrial Waste Service Lines
+        protected override int m_AssetType { get { return (int)Welririx.AssetManagement.AssetTypeID.Values.IndWasteServiceLine; } }
         protected override string m_MON_SERVINSPNDX { get { return "Welririx.AssetManagement.IndWaste.IWSLServiceInspectionTypeIndex"; } }
         protected override Result SetDefaultValues()
         {

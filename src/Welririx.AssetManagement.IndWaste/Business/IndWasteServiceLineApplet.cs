@@ -87,7 +87,7 @@ public class IndWasteServiceLineApplet : AssetManagementApplet
         result += LoadUOMDropDownBox("ddbDistanceUOM", "LENGTH");
         result += Page.AddCommand(new CmdCollapseGroupBox("AddressControl1_Content_gbAddr", true));
 
-        return result + base.InitialLoad(85);
+        return result + base.InitialLoad((int)Welririx.AssetManagement.AssetTypeID.Values.IndWasteServiceLine);
 
     }
 

@@ -29,7 +29,7 @@ namespace Welririx.AssetManagement.IndWaste
     {
       get
       {
-        return 84;
+        return (int)AssetType.IndWasteNode;
       }
     }
 

@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.IndWaste
 			// Load the dropdownboxes
 			result += LoadUOMDropDownBox("ddbDistUOM","LENGTH");
 
-			result += base.InitialLoad(84);
+			result += base.InitialLoad((int)AssetType.IndWasteNode);
 			return result;
 		}
         
